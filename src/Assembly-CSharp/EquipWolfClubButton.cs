@@ -1,0 +1,44 @@
+using CounterBehaviour;
+using PlayerState;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class EquipWolfClubButton : MonoBehaviour
+{
+    public Text messageText;
+    public void OnClock()
+    {
+        //如果狼牙棒武器单位大于等于1
+        if (PlayerState2.WolfToothClubs >= 1)
+        {
+            //如果当前已装备其他武器
+            if (WeaponSlot.EquippedWeapon != 0)
+            {
+                //提示当前已装备一件武器
+                messageText.text = "我已装备了一件武器";
+            }
+            //如果当前无装备武器
+            else
+            {
+                //显示装备了狼牙棒
+                messageText.text = "装备了狼牙棒";
+                //连接武器栏位与武器ID
+                WeaponSlot.EquippedWeapon = 7;
+                //保存武器ID
+                PlayerPrefs.SetInt("c03", WeaponSlot.EquippedWeapon);
+                //减少一把狼牙棒
+                PlayerState2.WolfToothClubs -= 1;
+                //保存狼牙棒数量
+                PlayerPrefs.SetInt("E103", PlayerState2.WolfToothClubs);
+                //增加攻击力
+                PlayerState2.Attack += 20;
+                //保存相关改变
+                PlayerPrefs.SetInt("g", PlayerState2.Attack);
+            }
+        }
+        //如果狼牙棒单位小于1
+        else
+            //提示自己没有这个武器
+            messageText.text = "我没有这件武器";
+    }
+}

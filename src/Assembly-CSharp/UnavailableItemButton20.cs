@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class UnavailableItemButton20 : MonoBehaviour
+{
+    public Text messageText;
+    public void OnClock()
+    {
+        messageText.text = "无法使用";
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class BackpackSetter35 : MonoBehaviour
+{
+    public void OnClock() 
+    {
+        SceneManager.LoadScene("背包");
+        StatHolderB.Instance.Value = 35;
+    }
+}

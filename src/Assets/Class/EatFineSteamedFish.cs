@@ -1,0 +1,33 @@
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class EatFineSteamedFish : MonoBehaviour
+{
+    public Text messageText;
+    public void OnClock()
+    {
+        if (PlayerState.PlayerState2.Hunger < 100)
+        {
+            if (PlayerState.PlayerState2.e85 >= 1)
+            {
+                messageText.text = "吃了一份极品清蒸鱼 \n饥饿+25 血量上限+4";
+                PlayerState.PlayerState2.e85--;
+                PlayerPrefs.SetInt("E85", PlayerState.PlayerState2.e85);
+                PlayerState.PlayerState2.Hunger += 25;
+                PlayerPrefs.SetInt("j", PlayerState.PlayerState2.Hunger);
+                PlayerState.PlayerState2.MaxHealth += 4;
+                PlayerPrefs.SetInt("b", PlayerState.PlayerState2.MaxHealth);
+            }
+            else
+            {
+                messageText.text = "极品清蒸鱼不足";
+            }
+
+        }
+        else
+        {
+            messageText.text = "我还不饿";
+        }
+    }
+}

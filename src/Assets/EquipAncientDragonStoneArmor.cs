@@ -1,0 +1,31 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class EquipAncientDragonStoneArmor : MonoBehaviour
+{
+    public Text zb20Text;
+    public void OnClock()
+    {
+        if (PlayerState.PlayerState2.e110 >= 1)
+        {
+            if (StatHolderD.ArmorSlot.EquippedArmor != 0)
+            {
+                zb20Text.text = "我已装备了一件盔甲";
+            }
+            else
+            {
+                zb20Text.text = "装备了古龙石甲";
+                StatHolderD.ArmorSlot.EquippedArmor = 8;
+                PlayerPrefs.SetInt("d03", StatHolderD.ArmorSlot.EquippedArmor);
+                PlayerState.PlayerState2.e110 -= 1;
+                PlayerPrefs.SetInt("E110", PlayerState.PlayerState2.e110);
+
+                PlayerState.PlayerState2.Charm += 20;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+            }
+        }
+        else
+        {
+            zb20Text.text = "我没有这件盔甲";
+        }
+    }
+}

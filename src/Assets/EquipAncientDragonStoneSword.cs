@@ -1,0 +1,30 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class EquipAncientDragonStoneSword : MonoBehaviour
+{
+    public Text zb19Text;
+    public void OnClock()
+    {
+        if (PlayerState.PlayerState2.e109 >= 1)
+        {
+            if (CounterBehaviour.WeaponSlot.EquippedWeapon != 0)
+            {
+                zb19Text.text = "我已装备了一件武器";
+            }
+            else
+            {
+                zb19Text.text = "装备了古龙石剑";
+                CounterBehaviour.WeaponSlot.EquippedWeapon = 10;
+                PlayerPrefs.SetInt("c03", CounterBehaviour.WeaponSlot.EquippedWeapon);
+                PlayerState.PlayerState2.e109 -= 1;
+                PlayerPrefs.SetInt("E109", PlayerState.PlayerState2.e109);
+                PlayerState.PlayerState2.Attack += 25;
+                PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
+            }
+        }
+        else
+        {
+            zb19Text.text = "我没有这件武器";
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class EquipDragonCopperArmor : MonoBehaviour
+{
+    public Text zb18Text;
+    public void OnClock()
+    {
+        if (PlayerState.PlayerState2.e108 >= 1)
+        {
+            if (StatHolderD.ArmorSlot.EquippedArmor != 0)
+            {
+                zb18Text.text = "我已装备了一件盔甲";
+                
+            }
+            else
+            {
+                zb18Text.text = "装备了龙纹铜甲";
+                StatHolderD.ArmorSlot.EquippedArmor = 7;
+                PlayerPrefs.SetInt("d03", StatHolderD.ArmorSlot.EquippedArmor);
+                PlayerState.PlayerState2.e108 -= 1;
+                PlayerPrefs.SetInt("E108", PlayerState.PlayerState2.e108);
+
+                PlayerState.PlayerState2.Charm += 20;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+            }
+        }
+        else
+        {
+            zb18Text.text = "我没有这件盔甲";
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class EquipDragonSachet : MonoBehaviour
+{
+    public Text zb15Text;
+    public void OnClock()
+    {
+        if (PlayerState.PlayerState2.e105 >= 1)
+        {
+            if (StatHolderE.AccessorySlot.EquippedAccessory != 0)
+            {
+                zb15Text.text = "我已装备了一件香包";
+                
+            }
+            else
+            {
+                zb15Text.text = "你装备了龙涎香包";
+                StatHolderE.AccessorySlot.EquippedAccessory = 2;
+                PlayerPrefs.SetInt("e03", StatHolderE.AccessorySlot.EquippedAccessory);
+                PlayerState.PlayerState2.e105 -= 1;
+                PlayerPrefs.SetInt("E105", PlayerState.PlayerState2.e105);
+                PlayerState.PlayerState2.Charm += 20;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+            }
+        }
+        else
+        {
+            zb15Text.text = "我没有这件香包";
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class EquipDragonStoneArmor : MonoBehaviour
+{
+    public Text zb9Text;
+    public void OnClock()
+    {
+        if (PlayerState.PlayerState2.e99 >= 1)
+        {
+            if (StatHolderD.ArmorSlot.EquippedArmor != 0)
+            {
+                zb9Text.text = "我已装备了一件盔甲";
+                
+            }
+            else
+            {
+                zb9Text.text = "装备了龙纹石甲";
+                StatHolderD.ArmorSlot.EquippedArmor = 4;
+                PlayerPrefs.SetInt("d03", StatHolderD.ArmorSlot.EquippedArmor);
+                PlayerState.PlayerState2.e99 -= 1;
+                PlayerPrefs.SetInt("E99", PlayerState.PlayerState2.e99);
+
+                PlayerState.PlayerState2.Charm += 25;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+            }
+        }
+        else
+        {
+            zb9Text.text = "我没有这件盔甲";
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class EquipStoneArmor : MonoBehaviour
+{
+    public Text zb6Text;
+    public void OnClock()
+    {
+        if (PlayerState.PlayerState2.e96 >= 1)
+        {
+            if (StatHolderD.ArmorSlot.EquippedArmor != 0)
+            {
+                zb6Text.text = "我已装备了一件盔甲";
+                
+            }
+            else
+            {
+                zb6Text.text = "装备了石甲";
+                StatHolderD.ArmorSlot.EquippedArmor = 2;
+                PlayerPrefs.SetInt("d03", StatHolderD.ArmorSlot.EquippedArmor);
+                PlayerState.PlayerState2.e96 -= 1;
+                PlayerPrefs.SetInt("E96", PlayerState.PlayerState2.e96);
+
+                PlayerState.PlayerState2.Charm += 10;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+            }
+        }
+        else
+        {
+            zb6Text.text = "我没有这件盔甲";
+        }
+    }
+}

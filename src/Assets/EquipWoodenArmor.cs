@@ -1,0 +1,32 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class EquipWoodenArmor : MonoBehaviour
+{
+    public Text zb5Text;
+    public void OnClock()
+    {
+        if (PlayerState.PlayerState2.e95 >= 1)
+        {
+            if (StatHolderD.ArmorSlot.EquippedArmor != 0)
+            {
+                zb5Text.text = "我已装备了一件盔甲";
+                
+            }
+            else
+            {
+                zb5Text.text = "装备了木甲";
+                StatHolderD.ArmorSlot.EquippedArmor = 1;
+                PlayerPrefs.SetInt("d03", StatHolderD.ArmorSlot.EquippedArmor);
+                PlayerState.PlayerState2.e95 -= 1;
+                PlayerPrefs.SetInt("E95", PlayerState.PlayerState2.e95);
+
+                PlayerState.PlayerState2.Charm += 5;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+            }
+        }
+        else
+        {
+            zb5Text.text = "我没有这件盔甲";
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class StatusSetter20 : MonoBehaviour
+{
+    public void OnClock() 
+    {
+        SceneManager.LoadScene("状态");
+        StatHolderN.Instance.Value = 20;
+    }
+    
+}

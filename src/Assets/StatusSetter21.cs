@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using TMPro;
+
+public class StatusSetter21 : MonoBehaviour
+{
+    public void OnClock() 
+    {
+        SceneManager.LoadScene("状态");
+        StatHolderN.Instance.Value = 21;
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class StatusSetter53 : MonoBehaviour
+{
+    public void OnClock() 
+    {
+        SceneManager.LoadScene("状态");
+        StatHolderN.Instance.Value = 53;
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+public class LeaveEducationButton : MonoBehaviour
+{
+    public Text ResultText;
+    public void OnClock()
+    {
+        if (StatHolderF.Instance.Value == 1)
+        {
+            ResultText.text += "\n接受教育后才能离开";
+        }
+        else
+        {
+            SceneManager.LoadScene("天华路");
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class StatHolderN : MonoBehaviour
+{
+    public static StatHolderN Instance;
+    public int Value;
+    private void Awake()
+    {
+        Instance = this;
+    }
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class SponsorSceneButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("赞助");
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class StartSceneButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("开始");
+    }
+}

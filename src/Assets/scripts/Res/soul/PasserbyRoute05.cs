@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class PasserbyRoute05 : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("路人");
+        StatHolderR.Instance.Value = 5;
+    }
+}

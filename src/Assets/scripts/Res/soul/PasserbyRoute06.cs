@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class PasserbyRoute06 : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("路人");
+        StatHolderR.Instance.Value = 6;
+    }
+}

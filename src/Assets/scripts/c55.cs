@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class CraftingButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("制作");
+    }
+}

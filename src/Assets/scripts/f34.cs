@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class TianHuaRoadButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("天华路");
+    }
+}

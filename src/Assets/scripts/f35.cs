@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class MuYunRoadButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("牧云路");
+    }
+}

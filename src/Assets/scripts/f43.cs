@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class BaldRestaurantButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("光头饭店");
+    }
+}

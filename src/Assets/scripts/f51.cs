@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class GuMeiJewelryButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("古美珠宝");
+    }
+}

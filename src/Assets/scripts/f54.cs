@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class YunDuTowerButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("云都大厦");
+    }
+}

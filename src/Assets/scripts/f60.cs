@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class BlackMarketButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("黑市");
+    }
+}

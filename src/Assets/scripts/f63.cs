@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class GuLongCaveButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("古龙洞");
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class ResidentHomeButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("居民家");
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class BalconyButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("阳台");
+    }
+}

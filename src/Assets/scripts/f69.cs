@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class BedroomButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("卧室");
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class SouthMountainButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("南山");
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class TouristButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("游客");
+    }
+}

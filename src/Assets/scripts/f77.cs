@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class FlowerGardenVillageButton : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("花园村");
+    }
+}

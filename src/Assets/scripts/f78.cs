@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class Scene11Button : MonoBehaviour
+{
+    public void OnClock()
+    {
+        SceneManager.LoadScene("11");
+    }
+}

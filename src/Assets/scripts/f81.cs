@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public class MarketPaidButton : MonoBehaviour
+{
+    public Text ResultText;
+    public void OnClock()
+    {
+        if (PlayerState.PlayerState2.Q >= 2)
+        {
+            ResultText.text = "花费2元";
+            PlayerState.PlayerState2.Q -= 2;
+            SceneManager.LoadScene("牧云市集");
+        }
+        else
+        {
+            ResultText.text = "我没有这么多钱";
+        }
+    }
+}

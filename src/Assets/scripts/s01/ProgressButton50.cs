@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class ProgressButton50 : MonoBehaviour
+{
+     public void OnClock()
+    {
+        SceneManager.LoadScene("主角");
+        StatHolderJ.Instance.Value = 50;
+    }
+}

@@ -1,0 +1,63 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public class tao6 : MonoBehaviour
+{
+    public Text tao6text;
+    public int tao06;
+
+    public void Update()
+    {
+        if (PlayerState.PlayerState2.Health <= 0)
+        {
+            tao6text.text += " \n被老虎击倒";
+            PlayerState.PlayerState2.Health = 1;
+            PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
+            PlayerState.PlayerState2.Lives = PlayerState.PlayerState2.Lives-1;
+            PlayerPrefs.SetInt("s",PlayerState.PlayerState2.Lives);
+            SceneManager.LoadScene("华新医院");
+        }
+    }
+
+    public void OnClock()
+    {
+        tao06 = UnityEngine.Random.Range(1, 101);
+        if (tao06 <= 30)
+        { if(20-PlayerState.PlayerState2.Charm >0)
+            {
+            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Charm);
+            PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
+            tao6text.text +="\n \n逃跑失败";
+            tao6text.text +="\n \n老虎向你发起了攻击 血量-"+(20-PlayerState.PlayerState2.Charm);
+            }
+            else
+            {PlayerState.PlayerState2.Health =PlayerState.PlayerState2.Health-0;
+             PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
+             tao6text.text +="\n \n逃跑失败";
+             tao6text.text +="\n \n老虎向你发起了攻击 血量-"+0;
+            }
+
+        }
+        else if (tao06 <= 50)
+        {
+            tao6text.text +="\n逃跑成功";
+            SceneManager.LoadScene("古灵山");
+        }
+        else if (tao06 <= 100)
+        {
+            if(20-PlayerState.PlayerState2.Charm >0)
+            {
+            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Charm);
+            PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
+            tao6text.text +="\n \n逃跑失败";
+            tao6text.text +="\n \n老虎向你发起了攻击 血量-"+( 20-PlayerState.PlayerState2.Charm);
+            }
+            else{PlayerState.PlayerState2.Health =PlayerState.PlayerState2.Health-0;
+                 PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
+                 tao6text.text +="\n \n逃跑失败";
+                 tao6text.text +="\n \n老虎向你发起了攻击 血量-"+0;
+                }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public class tao7 : MonoBehaviour
+{
+    public Text tao7text;
+    public int tao07;
+
+    public void Update()
+    {
+        if (PlayerState.PlayerState2.Health <= 0)
+        {
+            tao7text.text += " \n被蛇击倒";
+            PlayerState.PlayerState2.Health = 1;
+            PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
+            PlayerState.PlayerState2.Lives = PlayerState.PlayerState2.Lives-1;
+            PlayerPrefs.SetInt("s",PlayerState.PlayerState2.Lives);
+            SceneManager.LoadScene("华新医院");
+        }
+    }
+
+    public void OnClock()
+    {
+        tao07 = UnityEngine.Random.Range(1, 101);
+        if (tao07 <= 30)
+        {if(10-PlayerState.PlayerState2.Charm >0)
+            {
+            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (10-PlayerState.PlayerState2.Charm);
+             PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
+            tao7text.text +="\n \n逃跑失败";
+            tao7text.text +="\n \n蛇向你发起了攻击 血量-"+(10-PlayerState.PlayerState2.Charm);
+            }
+            else{PlayerState.PlayerState2.Health =PlayerState.PlayerState2.Health-0;
+                 PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
+                 tao7text.text +="\n \n逃跑失败";
+                 tao7text.text +="\n \n蛇向你发起了攻击 血量-0";
+                }
+        }
+        else if (tao07 <= 50)
+        {
+            tao7text.text +="\n逃跑成功";
+            SceneManager.LoadScene("古龙洞");
+        }
+        else if (tao07 <= 100)
+        {
+            if(10-PlayerState.PlayerState2.Charm >0)
+            {
+            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (10-PlayerState.PlayerState2.Charm);
+             PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
+            tao7text.text +="\n \n逃跑失败";
+            tao7text.text +="\n \n蛇向你发起了攻击 血量-"+(10-PlayerState.PlayerState2.Charm);
+            }
+            else
+            {PlayerState.PlayerState2.Health =PlayerState.PlayerState2.Health-0;
+                 PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
+                 tao7text.text +="\n \n逃跑失败";
+                 tao7text.text +="\n \n蛇向你发起了攻击 血量-"+0;
+                }
+            
+        }
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+public class FoodSellClock : MonoBehaviour {
+    public Text FoodSellMessage;
+    public int tian;
+
+    /// <summary>
+    /// Sells cooked dishes in exchange for cash.
+    /// </summary>
+    public void OnClock()
+    {
+        tian = UnityEngine.Random.Range(1, 101);
+        if (PlayerState.PlayerState2.BraisedPork >= 1 || PlayerState.PlayerState2.e65 >= 1 || PlayerState.PlayerState2.e66 >= 1 || PlayerState.PlayerState2.e67 >= 1 || PlayerState.PlayerState2.e68 >= 1 || PlayerState.PlayerState2.e69 >= 1)
+        {
+            if (PlayerState.PlayerState2.T >= 4 && PlayerState.PlayerState2.Hunger >= 2)
+            {
+                PlayerState.PlayerState2.T -= 4;
+                PlayerPrefs.SetInt("t", PlayerState.PlayerState2.T);
+                PlayerState.PlayerState2.Hunger -= 2;
+                PlayerPrefs.SetInt("j", PlayerState.PlayerState2.Hunger);
+                if (tian <= 10)
+                {
+                    if (PlayerState.PlayerState2.e65 >= 1)
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n卖出了一份清蒸鱼 现金+15";
+                        PlayerState.PlayerState2.Q += 15;
+                        PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
+                        PlayerState.PlayerState2.e65 -= 1;
+                        PlayerPrefs.SetInt("E65", PlayerState.PlayerState2.e65);
+                    }
+                    else
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n清蒸鱼卖完了";
+                    }
+                }
+                else if (tian <= 20)
+                {
+                    if (PlayerState.PlayerState2.e66 >= 1)
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n卖出了一份土豆丝 现金+10";
+                        PlayerState.PlayerState2.Q += 10;
+                        PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
+                        PlayerState.PlayerState2.e66 -= 1;
+                        PlayerPrefs.SetInt("E66", PlayerState.PlayerState2.e66);
+                    }
+                    else
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n土豆丝卖完了";
+                    }
+                }
+                else if (tian <= 30)
+                {
+                    if (PlayerState.PlayerState2.e67 >= 1)
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n卖出了一份大盘鸡 现金+20";
+                        PlayerState.PlayerState2.Q += 20;
+                        PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
+                        PlayerState.PlayerState2.e67 -= 1;
+                        PlayerPrefs.SetInt("E67", PlayerState.PlayerState2.e67);
+                    }
+                    else
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n大盘鸡卖完了";
+                    }
+                }
+                else if (tian <= 40)
+                {
+                    if (PlayerState.PlayerState2.BraisedPork >= 1)
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n卖出了一份红烧肉 现金+25";
+                        PlayerState.PlayerState2.Q += 25;
+                        PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
+                        PlayerState.PlayerState2.BraisedPork -= 1;
+                        PlayerPrefs.SetInt("E64", PlayerState.PlayerState2.BraisedPork);
+                    }
+                    else
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n红烧肉卖完了";
+                    }
+                }
+                else if (tian <= 50)
+                {
+                    if (PlayerState.PlayerState2.e68 >= 1)
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n卖出了一份煮萝卜 现金+8";
+                        PlayerState.PlayerState2.Q += 8;
+                        PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
+                        PlayerState.PlayerState2.e68 -= 1;
+                        PlayerPrefs.SetInt("E68", PlayerState.PlayerState2.e68);
+                    }
+                    else
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n煮萝卜卖完了";
+                    }
+                }
+                else if (tian <= 60)
+                {
+                    if (PlayerState.PlayerState2.e69 >= 1)
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n卖出了一份拔丝鸡 现金+20";
+                        PlayerState.PlayerState2.Q += 20;
+                        PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
+                        PlayerState.PlayerState2.e69 -= 1;
+                        PlayerPrefs.SetInt("E69", PlayerState.PlayerState2.e69);
+                    }
+                    else
+                    {
+                        FoodSellMessage.text += "\n体力-4 饥饿-2 \n拔丝鸡卖完了";
+                    }
+                }
+                else if (tian <= 100)
+                {
+                    FoodSellMessage.text += "\n体力-4 饥饿-2 \n什么也没卖出";
+                }
+            }
+            else
+            {
+                FoodSellMessage.text += "\n体力或饥饿不足";
+            }
+        }
+        else
+        {
+            FoodSellMessage.text += "\n我没有足够的食物来售卖";
+        }
+    }
+}
