@@ -1,4 +1,4 @@
-using PlayerState;
+using static PlayerState;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;

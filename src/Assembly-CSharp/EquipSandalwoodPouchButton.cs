@@ -1,5 +1,5 @@
-using StatHolderE;
-using PlayerState;
+using static StatHolderE;
+using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -12,7 +12,7 @@ public class EquipSandalwoodPouchButton : MonoBehaviour
         if (PlayerState2.SandalwoodPouches >= 1)
         {
             //如果当前已装备香包
-            if (AccessorySlot.EquippedAccessory != 0)
+            if (StatHolderE.Instance.Value != 0)
             {
                 //提示当前已装备一件香包
                 messageText.text = "我已装备了一件香包";
@@ -23,9 +23,9 @@ public class EquipSandalwoodPouchButton : MonoBehaviour
                 //显示装备了檀香包
                 messageText.text = "你装备了檀香包";
                 //连接檀香包栏位与檀香包ID
-                AccessorySlot.EquippedAccessory = 1;
+                StatHolderE.Instance.Value = 1;
                 //保存檀香包ID
-                PlayerPrefs.SetInt("e03", AccessorySlot.EquippedAccessory);
+                PlayerPrefs.SetInt("e03", StatHolderE.Instance.Value);
                 //减少一个檀香包
                 PlayerState2.SandalwoodPouches -= 1;
                 //保存檀香包数量

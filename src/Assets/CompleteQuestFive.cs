@@ -1,5 +1,5 @@
-using StatHolderH;
-using PlayerState;
+using static StatHolderH;
+using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -8,7 +8,7 @@ public class CompleteQuestFive : MonoBehaviour
 	public Text CompleteQuestFiveText;
 	public void OnClock()
 	{
-		if (Reputation.Value != 0 && Reputation.Value != 1)
+		if (StatHolderH.Instance.Value != 0 && StatHolderH.Instance.Value != 1)
 		{
 			if (PlayerState2.e01 >= 20 && PlayerState2.e09 >= 40 && PlayerState2.e18 >= 1)
 			{

@@ -1,5 +1,5 @@
-using StatHolderH;
-using PlayerState;
+using static StatHolderH;
+using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -8,7 +8,7 @@ public class CompleteQuestFour : MonoBehaviour
 	public Text CompleteQuestFourText;
 	public void OnClock()
 	{
-		if (Reputation.Value != 0 && Reputation.Value != 1)
+		if (StatHolderH.Instance.Value != 0 && StatHolderH.Instance.Value != 1)
 		{
 			if (PlayerState2.e25 >= 1 && PlayerState2.e41 >= 5 && PlayerState2.e42 >= 5)
 			{

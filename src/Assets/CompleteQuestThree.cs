@@ -1,5 +1,5 @@
-using StatHolderH;
-using PlayerState;
+using static StatHolderH;
+using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -8,7 +8,7 @@ public class CompleteQuestThree : MonoBehaviour
 	public Text CompleteQuestThreeText;
 	public void OnClock()
 	{
-		if (Reputation.Value != 0 && Reputation.Value != 1)
+		if (StatHolderH.Instance.Value != 0 && StatHolderH.Instance.Value != 1)
 		{
 			if (PlayerState2.e55 >= 20 && PlayerState2.e54 >= 20 && PlayerState2.e53 >= 20 && PlayerState2.e37 >= 10)
 			{

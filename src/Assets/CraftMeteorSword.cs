@@ -1,4 +1,4 @@
-using PlayerState;
+using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -7,15 +7,15 @@ public class EquipThousandPineBlade : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e94 >= 1)
         {
-            if (CounterBehaviour.WeaponSlot.EquippedWeapon != 0)
+            if (CounterBehaviour.Instance.Count != 0)
             {
                 zb4Text.text = "我已装备了一件武器";
             }
             else
             {
                 zb4Text.text = "装备了千松刀";
-                CounterBehaviour.WeaponSlot.EquippedWeapon = 4;
-                PlayerPrefs.SetInt("c03", CounterBehaviour.WeaponSlot.EquippedWeapon);
+                CounterBehaviour.Instance.Count = 4;
+                PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
                 PlayerState.PlayerState2.e94 -= 1;
                 PlayerPrefs.SetInt("E94", PlayerState.PlayerState2.e94);
                 PlayerState.PlayerState2.Attack += 18;

@@ -7,15 +7,15 @@ public class EquipWoodenSword : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e92 >= 1)
         {
-            if (CounterBehaviour.WeaponSlot.EquippedWeapon != 0)
+            if (CounterBehaviour.Instance.Count != 0)
             {
                 zb2Text.text = "我已装备了一件武器";
             }
             else
             {
                 zb2Text.text = "装备了木剑";
-                CounterBehaviour.WeaponSlot.EquippedWeapon = 2;
-                PlayerPrefs.SetInt("c03", CounterBehaviour.WeaponSlot.EquippedWeapon);
+                CounterBehaviour.Instance.Count = 2;
+                PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
                 PlayerState.PlayerState2.e92 -= 1;
                 PlayerPrefs.SetInt("E92", PlayerState.PlayerState2.e92);
                 PlayerState.PlayerState2.Attack += 10;

@@ -5,55 +5,55 @@ public class UnequipArmor : MonoBehaviour
     public Text xie2Text;
     public void OnClock()
     {
-        if (StatHolderD.ArmorSlot.EquippedArmor == 1)
+        if (StatHolderD.Instance.Value == 1)
         {
             xie2Text.text = "卸下了木甲";
-            StatHolderF.BonusStats.f02 -= 5;
-            PlayerPrefs.SetInt("f03", StatHolderF.BonusStats.f02);
+            PlayerState.PlayerState2.Charm -= 5;
+            PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        else if (StatHolderD.ArmorSlot.EquippedArmor == 2)
+        else if (StatHolderD.Instance.Value == 2)
         {
             xie2Text.text = "卸下了石甲";
-            StatHolderF.BonusStats.f02 -= 10;
-            PlayerPrefs.SetInt("f03", StatHolderF.BonusStats.f02);
+            PlayerState.PlayerState2.Charm -= 10;
+            PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        else if (StatHolderD.ArmorSlot.EquippedArmor == 3)
+        else if (StatHolderD.Instance.Value == 3)
         {
             xie2Text.text = "卸下了兽皮甲";
-            StatHolderF.BonusStats.f02 -= 15;
-            PlayerPrefs.SetInt("f03", StatHolderF.BonusStats.f02);
+            PlayerState.PlayerState2.Charm -= 15;
+            PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        else if (StatHolderD.ArmorSlot.EquippedArmor == 4)
+        else if (StatHolderD.Instance.Value == 4)
         {
             xie2Text.text = "卸下了龙纹石甲";
-            StatHolderF.BonusStats.f02 -= 25;
-            PlayerPrefs.SetInt("f03", StatHolderF.BonusStats.f02);
+            PlayerState.PlayerState2.Charm -= 25;
+            PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        else if (StatHolderD.ArmorSlot.EquippedArmor == 5)
+        else if (StatHolderD.Instance.Value == 5)
         {
             xie2Text.text = "卸下了血玉甲";
-            StatHolderF.BonusStats.f02 -= 30;
-            PlayerPrefs.SetInt("f03", StatHolderF.BonusStats.f02);
+            PlayerState.PlayerState2.Charm -= 30;
+            PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        else if (StatHolderD.ArmorSlot.EquippedArmor == 6)
+        else if (StatHolderD.Instance.Value == 6)
         {
             xie2Text.text = "卸下了琉璃甲";
-            StatHolderF.BonusStats.f02 -= 27;
-            PlayerPrefs.SetInt("f03", StatHolderF.BonusStats.f02);
+            PlayerState.PlayerState2.Charm -= 27;
+            PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        else if (StatHolderD.ArmorSlot.EquippedArmor == 7)
+        else if (StatHolderD.Instance.Value == 7)
         {
             xie2Text.text = "卸下了龙纹铜甲";
-            StatHolderF.BonusStats.f02 -= 20;
-            PlayerPrefs.SetInt("f03", StatHolderF.BonusStats.f02);
+            PlayerState.PlayerState2.Charm -= 20;
+            PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        else if (StatHolderD.ArmorSlot.EquippedArmor == 8)
+        else if (StatHolderD.Instance.Value == 8)
         {
             xie2Text.text = "卸下了古龙石甲";
-            StatHolderF.BonusStats.f02 -= 20;
-            PlayerPrefs.SetInt("f03", StatHolderF.BonusStats.f02);
+            PlayerState.PlayerState2.Charm -= 20;
+            PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        StatHolderD.ArmorSlot.EquippedArmor = 0;
-        PlayerPrefs.SetInt("d03", StatHolderD.ArmorSlot.EquippedArmor);
+        StatHolderD.Instance.Value = 0;
+        PlayerPrefs.SetInt("d03", StatHolderD.Instance.Value);
     }
 }

@@ -5,19 +5,19 @@ public class UnequipSachet : MonoBehaviour
     public Text xie3Text;
     public void OnClock()
     {
-        if (StatHolderE.AccessorySlot.EquippedAccessory == 1)
+        if (StatHolderE.Instance.Value == 1)
         {
             xie3Text.text = "卸下了檀香包";
-            StatHolderF.BonusStats.f02 -= 10;
-            PlayerPrefs.SetInt("f03", StatHolderF.BonusStats.f02);
+            PlayerState.PlayerState2.Charm -= 10;
+            PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        else if (StatHolderE.AccessorySlot.EquippedAccessory == 2)
+        else if (StatHolderE.Instance.Value == 2)
         {
             xie3Text.text = "卸下了龙涎香包";
-            StatHolderF.BonusStats.f02 -= 20;
-            PlayerPrefs.SetInt("f03", StatHolderF.BonusStats.f02);
+            PlayerState.PlayerState2.Charm -= 20;
+            PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        StatHolderE.AccessorySlot.EquippedAccessory = 0;
-        PlayerPrefs.SetInt("e03", StatHolderE.AccessorySlot.EquippedAccessory);
+        StatHolderE.Instance.Value = 0;
+        PlayerPrefs.SetInt("e03", StatHolderE.Instance.Value);
     }
 }
