@@ -20,6 +20,24 @@ public abstract class GameTest
 
     protected static T Click<T>() where T : MonoBehaviour => (T)Play.Click(typeof(T));
 
+    // What the player sees of a script: its Texts, a line each.
+    protected static string Shown(MonoBehaviour script) => string.Join("\n", Play.Texts(script));
+
+    // Seeds Unity's generator so that the next Random.Range(1, 101) draws from low to high.
+    protected static void NextDraw(int low, int high)
+    {
+        for (var seed = 0; ; seed++)
+        {
+            Random.InitState(seed);
+            var draw = Random.Range(1, 101);
+            if (draw >= low && draw <= high)
+            {
+                Random.InitState(seed);
+                return;
+            }
+        }
+    }
+
     protected static void Set(string field, int value) => typeof(PlayerState).GetField(field).SetValue(Player, value);
 
     protected static int Get(string field) => (int)typeof(PlayerState).GetField(field).GetValue(Player);

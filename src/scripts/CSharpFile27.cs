@@ -82,6 +82,10 @@ public class StudyButton : MonoBehaviour
             else if (PlayerState.PlayerState2.Appearance <= 10000000)
             {
                 daxuetext.text += "\n体力-10 饥饿-5 \n学识+1 知名度+1";
+                PlayerState.PlayerState2.Z += 1;
+                PlayerPrefs.SetInt("z", PlayerState.PlayerState2.Z);
+                PlayerState.PlayerState2.D += 1;
+                PlayerPrefs.SetInt("d", PlayerState.PlayerState2.D);
             }
         }
         else

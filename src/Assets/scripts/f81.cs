@@ -11,6 +11,7 @@ public class MarketPaidButton : MonoBehaviour
         {
             ResultText.text = "花费2元";
             PlayerState.PlayerState2.Q -= 2;
+            PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
             SceneManager.LoadScene("牧云市集");
         }
         else
