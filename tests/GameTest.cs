@@ -20,6 +20,8 @@ public abstract class GameTest
 
     protected static T Click<T>() where T : MonoBehaviour => (T)Play.Click(typeof(T));
 
+    protected static MonoBehaviour Click(string script) => Play.Click(typeof(PlayerState).Assembly.GetType(script));
+
     // What the player sees of a script: its Texts, a line each.
     protected static string Shown(MonoBehaviour script) => string.Join("\n", Play.Texts(script));
 
@@ -39,6 +41,4 @@ public abstract class GameTest
     }
 
     protected static void Set(string field, int value) => typeof(PlayerState).GetField(field).SetValue(Player, value);
-
-    protected static int Get(string field) => (int)typeof(PlayerState).GetField(field).GetValue(Player);
 }
