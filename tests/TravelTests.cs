@@ -80,12 +80,12 @@ public class TravelTests : GameTest
             Assert.Equal(index == 10 ? "天江广场" : Places[index - 1], Scene);
         }
 
-        foreach (var (passerby, road) in new[] { ("PasserbySetter01", "牧华路"), ("PasserbySetter03", "天华路"), ("PasserbyRoute09", "车站"), ("PasserbyRoute10", "天江广场"), ("PasserbyRoute11", "野外") })
+        foreach (var index in new[] { 1, 2, 3, 4, 5, 6, 7, 9, 10, 11 })
         {
-            Click(passerby);
+            Click((index <= 3 ? "PasserbySetter" : "PasserbyRoute") + index.ToString("00"));
             Assert.Equal("路人", Scene);
             Click<RoadTravelButton>();
-            Assert.Equal(road, Scene);
+            Assert.Equal(index == 10 ? "天江广场" : index == 11 ? "野外" : Places[index - 1], Scene);
         }
     }
 
