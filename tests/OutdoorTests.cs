@@ -45,4 +45,18 @@ public class OutdoorTests : GameTest
         Assert.Equal("\n我没有足够的现金", Click<FuLotteryClock>().FuLotteryMessage.text);
         Assert.Equal(80, Player.Q);
     }
+
+    [Theory]
+    [InlineData(typeof(FuLotteryClock), 100, 1, 1, 10000)]
+    [InlineData(typeof(FuLotteryClock), 100, 51, 60, 100)]
+    [InlineData(typeof(FuLotteryClock), 100, 61, 80, 160)]
+    [InlineData(typeof(ScratchLotteryClock), 10, 1, 1, 1000)]
+    public void ALotteryPaysThePrizeItAnnounces(System.Type lottery, int ticket, int low, int high, int prize)
+    {
+        Player.Q = ticket;
+        NextDraw(low, high);
+
+        Assert.EndsWith("中奖现金" + prize + "元", Shown(Play.Click(lottery)));
+        Assert.Equal((prize, prize), (Player.Q, PlayerPrefs.GetInt("q")));
+    }
 }

@@ -37,6 +37,14 @@ public class ViewTests : GameTest
         Assert.Equal(("2", "1"), (condition.t1.text, condition.t3.text));
         Assert.Equal((25, 70), (Player.Health, Player.T));
         Assert.Equal((25, 70), (PlayerPrefs.GetInt("x"), PlayerPrefs.GetInt("t")));
+
+        (Player.Health, Player.K, Player.T) = (1, 10, 40);
+
+        condition = Click<s07>();
+
+        Assert.Equal(("3", "3"), (condition.t1.text, condition.t3.text));
+        Assert.Equal((1, 40), (Player.Health, Player.T));
+        Assert.Equal((1, 40), (PlayerPrefs.GetInt("x"), PlayerPrefs.GetInt("t")));
     }
 
     [Fact]

@@ -17,7 +17,7 @@ public class FuLotteryClock : MonoBehaviour {
             FuLotteryRoll = Random.Range(1, 101);
             if (FuLotteryRoll <= 1)
             {
-                FuLotteryMessage.text += "\n购买一张福乐彩票,中奖现金8000元";
+                FuLotteryMessage.text += "\n购买一张福乐彩票,中奖现金10000元";
                 PlayerState.PlayerState2.Q += 10000;
                 PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
             }
@@ -35,13 +35,13 @@ public class FuLotteryClock : MonoBehaviour {
             }
             else if (FuLotteryRoll <= 60)
             {
-                FuLotteryMessage.text += "\n购买一张福乐彩票,中奖现金90元";
+                FuLotteryMessage.text += "\n购买一张福乐彩票,中奖现金100元";
                 PlayerState.PlayerState2.Q += 100;
                 PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
             }
             else if (FuLotteryRoll <= 80)
             {
-                FuLotteryMessage.text += "\n购买一张福乐彩票,中奖现金120元";
+                FuLotteryMessage.text += "\n购买一张福乐彩票,中奖现金160元";
                 PlayerState.PlayerState2.Q += 160;
                 PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
             }

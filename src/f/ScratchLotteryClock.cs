@@ -17,7 +17,7 @@ public class ScratchLotteryClock : MonoBehaviour {
             ScratchLotteryRoll = UnityEngine.Random.Range(1, 101);
             if (ScratchLotteryRoll <= 1)
             {
-                ScratchLotteryMessage.text += "\n购买一张刮刮彩票,中奖现金800元";
+                ScratchLotteryMessage.text += "\n购买一张刮刮彩票,中奖现金1000元";
                 PlayerState.PlayerState2.Q += 1000;
                 PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
             }
