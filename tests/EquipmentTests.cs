@@ -9,11 +9,11 @@ public class EquipmentTests : GameTest
         (Player.e93, Player.e92) = (1, 1);
 
         Assert.Equal("装备了石剑", Click<EquipStoneSword>().zb3Text.text);
-        Assert.Equal((3, 0, 15), (CounterBehaviour.Instance.Count, Player.e93, Player.Attack));
+        Assert.Equal((3, 0, 15), (WeaponSlot.Instance.Value, Player.e93, Player.Attack));
         Assert.Equal((3, 0, 15), (PlayerPrefs.GetInt("c03"), PlayerPrefs.GetInt("E93"), PlayerPrefs.GetInt("g")));
 
         Assert.Equal("我已装备了一件武器", Click<EquipWoodenSword>().zb2Text.text);
-        Assert.Equal((3, 1, 15), (CounterBehaviour.Instance.Count, Player.e92, Player.Attack));
+        Assert.Equal((3, 1, 15), (WeaponSlot.Instance.Value, Player.e92, Player.Attack));
 
         Assert.Equal("我没有这件武器", Click<EquipStoneSword>().zb3Text.text);
     }

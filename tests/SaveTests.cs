@@ -35,10 +35,10 @@ public class SaveTests : GameTest
         Assert.Equal("家", Scene);
         var loaded = typeof(PlayerState).GetFields().Where(f => f.FieldType == typeof(int)).Select(f => (int)f.GetValue(Player))
             .Concat(new[] { StatHolderK.Instance.Value, StatHolderT.Instance.Value, StatHolderG.Instance.Value, StatHolderA.Instance.Value, StatHolderY.Instance.Value,
-                CounterBehaviour.Instance.Count, StatHolderD.Instance.Value, StatHolderE.Instance.Value, StatHolderF.Instance.Value, StatHolderH.Instance.Value });
+                WeaponSlot.Instance.Value, StatHolderD.Instance.Value, StatHolderE.Instance.Value, StatHolderF.Instance.Value, StatHolderH.Instance.Value });
         Assert.Equal(Enumerable.Range(100000, SaveKeys.Length), loaded.Where(v => v >= 100000).OrderBy(v => v));
         Assert.Equal(100000 + System.Array.IndexOf(SaveKeys, "q"), Player.Q);
-        Assert.Equal(100000 + System.Array.IndexOf(SaveKeys, "c03"), CounterBehaviour.Instance.Count);
+        Assert.Equal(100000 + System.Array.IndexOf(SaveKeys, "c03"), WeaponSlot.Instance.Value);
     }
 
     [Fact]

@@ -1,4 +1,4 @@
-using static CounterBehaviour;
+using static WeaponSlot;
 using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;
@@ -12,7 +12,7 @@ public class EquipSkyThunderSwordButton : MonoBehaviour
         if (PlayerState2.SkyThunderWoodSwords >= 1)
         {
             //如果当前已装备其他武器
-            if (CounterBehaviour.Instance.Count != 0)
+            if (WeaponSlot.Instance.Value != 0)
             {
                 //提示当前已装备一件武器
                 messageText.text = "我已装备了一件武器";
@@ -23,9 +23,9 @@ public class EquipSkyThunderSwordButton : MonoBehaviour
                 //显示装备了天雷木剑
                 messageText.text = "装备了天雷木剑";
                 //连接武器栏位与武器ID
-                CounterBehaviour.Instance.Count = 6;
+                WeaponSlot.Instance.Value = 6;
                 //保存武器ID
-                PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
+                PlayerPrefs.SetInt("c03", WeaponSlot.Instance.Value);
                 //减少一把天雷木剑
                 PlayerState2.SkyThunderWoodSwords -= 1;
                 //保存天雷木剑数量

@@ -1,4 +1,4 @@
-using static CounterBehaviour;
+using static WeaponSlot;
 using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;
@@ -12,7 +12,7 @@ public class EquipWolfClubButton : MonoBehaviour
         if (PlayerState2.WolfToothClubs >= 1)
         {
             //如果当前已装备其他武器
-            if (CounterBehaviour.Instance.Count != 0)
+            if (WeaponSlot.Instance.Value != 0)
             {
                 //提示当前已装备一件武器
                 messageText.text = "我已装备了一件武器";
@@ -23,9 +23,9 @@ public class EquipWolfClubButton : MonoBehaviour
                 //显示装备了狼牙棒
                 messageText.text = "装备了狼牙棒";
                 //连接武器栏位与武器ID
-                CounterBehaviour.Instance.Count = 7;
+                WeaponSlot.Instance.Value = 7;
                 //保存武器ID
-                PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
+                PlayerPrefs.SetInt("c03", WeaponSlot.Instance.Value);
                 //减少一把狼牙棒
                 PlayerState2.WolfToothClubs -= 1;
                 //保存狼牙棒数量

@@ -7,15 +7,15 @@ public class EquipAncientDragonStoneSword : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e109 >= 1)
         {
-            if (CounterBehaviour.Instance.Count != 0)
+            if (WeaponSlot.Instance.Value != 0)
             {
                 zb19Text.text = "我已装备了一件武器";
             }
             else
             {
                 zb19Text.text = "装备了古龙石剑";
-                CounterBehaviour.Instance.Count = 10;
-                PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
+                WeaponSlot.Instance.Value = 10;
+                PlayerPrefs.SetInt("c03", WeaponSlot.Instance.Value);
                 PlayerState.PlayerState2.e109 -= 1;
                 PlayerPrefs.SetInt("E109", PlayerState.PlayerState2.e109);
                 PlayerState.PlayerState2.Attack += 25;

@@ -7,15 +7,15 @@ public class EquipDragonCopperSword : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e107 >= 1)
         {
-            if (CounterBehaviour.Instance.Count != 0)
+            if (WeaponSlot.Instance.Value != 0)
             {
                 zb17Text.text = "我已装备了一件武器";
             }
             else
             {
                 zb17Text.text = "装备了龙纹铜剑";
-                CounterBehaviour.Instance.Count = 9;
-                PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
+                WeaponSlot.Instance.Value = 9;
+                PlayerPrefs.SetInt("c03", WeaponSlot.Instance.Value);
                 PlayerState.PlayerState2.e107 -= 1;
                 PlayerPrefs.SetInt("E107", PlayerState.PlayerState2.e107);
                 PlayerState.PlayerState2.Attack += 25;

@@ -7,15 +7,15 @@ public class EquipStarfallSword : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e98 >= 1)
         {
-            if (CounterBehaviour.Instance.Count != 0)
+            if (WeaponSlot.Instance.Value != 0)
             {
                 zb8Text.text = "我已装备了一件武器";
             }
             else
             {
                 zb8Text.text = "装备了星陨剑";
-                CounterBehaviour.Instance.Count = 5;
-                PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
+                WeaponSlot.Instance.Value = 5;
+                PlayerPrefs.SetInt("c03", WeaponSlot.Instance.Value);
                 PlayerState.PlayerState2.e98 -= 1;
                 PlayerPrefs.SetInt("E98", PlayerState.PlayerState2.e98);
                 PlayerState.PlayerState2.Attack += 50;

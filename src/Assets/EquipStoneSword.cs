@@ -7,15 +7,15 @@ public class EquipStoneSword : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e93 >= 1)
         {
-            if (CounterBehaviour.Instance.Count != 0)
+            if (WeaponSlot.Instance.Value != 0)
             {
                 zb3Text.text = "我已装备了一件武器";
             }
             else
             {
                 zb3Text.text = "装备了石剑";
-                CounterBehaviour.Instance.Count = 3;
-                PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
+                WeaponSlot.Instance.Value = 3;
+                PlayerPrefs.SetInt("c03", WeaponSlot.Instance.Value);
                 PlayerState.PlayerState2.e93 -= 1;
                 PlayerPrefs.SetInt("E93", PlayerState.PlayerState2.e93);
                 PlayerState.PlayerState2.Attack += 15;

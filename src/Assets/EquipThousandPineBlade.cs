@@ -7,15 +7,15 @@ public class EquipThousandPineBlade : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e94 >= 1)
         {
-            if (CounterBehaviour.Instance.Count != 0)
+            if (WeaponSlot.Instance.Value != 0)
             {
                 zb4Text.text = "我已装备了一件武器";
             }
             else
             {
                 zb4Text.text = "装备了千松刀";
-                CounterBehaviour.Instance.Count = 4;
-                PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
+                WeaponSlot.Instance.Value = 4;
+                PlayerPrefs.SetInt("c03", WeaponSlot.Instance.Value);
                 PlayerState.PlayerState2.e94 -= 1;
                 PlayerPrefs.SetInt("E94", PlayerState.PlayerState2.e94);
                 PlayerState.PlayerState2.Attack += 18;

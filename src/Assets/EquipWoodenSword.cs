@@ -7,15 +7,15 @@ public class EquipWoodenSword : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e92 >= 1)
         {
-            if (CounterBehaviour.Instance.Count != 0)
+            if (WeaponSlot.Instance.Value != 0)
             {
                 zb2Text.text = "我已装备了一件武器";
             }
             else
             {
                 zb2Text.text = "装备了木剑";
-                CounterBehaviour.Instance.Count = 2;
-                PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
+                WeaponSlot.Instance.Value = 2;
+                PlayerPrefs.SetInt("c03", WeaponSlot.Instance.Value);
                 PlayerState.PlayerState2.e92 -= 1;
                 PlayerPrefs.SetInt("E92", PlayerState.PlayerState2.e92);
                 PlayerState.PlayerState2.Attack += 10;

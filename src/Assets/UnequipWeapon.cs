@@ -5,67 +5,67 @@ public class UnequipWeapon : MonoBehaviour
     public Text xie1Text;
     public void OnClock()
     {
-        if (CounterBehaviour.Instance.Count==1)
+        if (WeaponSlot.Instance.Value==1)
         {
             xie1Text.text = "卸下了古钱剑";
             PlayerState.PlayerState2.Attack -= 30;
             PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
         }
-        else if(CounterBehaviour.Instance.Count == 2)
+        else if(WeaponSlot.Instance.Value == 2)
         {
             xie1Text.text = "卸下了木剑";
             PlayerState.PlayerState2.Attack -= 10;
             PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
         }
-        else if(CounterBehaviour.Instance.Count == 3)
+        else if(WeaponSlot.Instance.Value == 3)
         {
             xie1Text.text = "卸下了石剑";
             PlayerState.PlayerState2.Attack -= 15;
             PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
         }        
-        else if(CounterBehaviour.Instance.Count == 4)
+        else if(WeaponSlot.Instance.Value == 4)
         {
             xie1Text.text = "卸下了千松刀";
             PlayerState.PlayerState2.Attack -= 18;
             PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
         }
-        else if(CounterBehaviour.Instance.Count == 5)
+        else if(WeaponSlot.Instance.Value == 5)
         {
             xie1Text.text = "卸下了星陨剑";
             PlayerState.PlayerState2.Attack -= 50;
             PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
         }
-        else if(CounterBehaviour.Instance.Count == 6)
+        else if(WeaponSlot.Instance.Value == 6)
         {
             xie1Text.text = "卸下了天雷木剑";
             PlayerState.PlayerState2.Attack -= 54;
             PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
         }
-        else if(CounterBehaviour.Instance.Count == 7)
+        else if(WeaponSlot.Instance.Value == 7)
         {
             xie1Text.text = "卸下了狼牙棒";
             PlayerState.PlayerState2.Attack -= 20;
             PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
         }
-        else if(CounterBehaviour.Instance.Count == 8)
+        else if(WeaponSlot.Instance.Value == 8)
         {
             xie1Text.text = "卸下了陨铁棍";
             PlayerState.PlayerState2.Attack -= 55;
             PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
         }
-        else if(CounterBehaviour.Instance.Count == 9)
+        else if(WeaponSlot.Instance.Value == 9)
         {
             xie1Text.text = "卸下了龙纹铜剑";
             PlayerState.PlayerState2.Attack -= 25;
             PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
         }
-        else if(CounterBehaviour.Instance.Count == 10)
+        else if(WeaponSlot.Instance.Value == 10)
         {
             xie1Text.text = "卸下了古龙石棍";
             PlayerState.PlayerState2.Attack -= 25;
             PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
         }
-        CounterBehaviour.Instance.Count = 0;
-        PlayerPrefs.SetInt("c03", CounterBehaviour.Instance.Count);
+        WeaponSlot.Instance.Value = 0;
+        PlayerPrefs.SetInt("c03", WeaponSlot.Instance.Value);
     }
 }

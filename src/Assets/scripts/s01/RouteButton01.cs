@@ -6,6 +6,6 @@ public class RouteButton01 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("垃圾桶");
-        InstanceBehaviour.Instance.Value = 1;
+        RouteHolder.Instance.Value = 1;
     }
 }

@@ -6,6 +6,6 @@ public class RouteButton02 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("垃圾桶");
-        InstanceBehaviour.Instance.Value = 2;
+        RouteHolder.Instance.Value = 2;
     }
 }

@@ -6,6 +6,6 @@ public class RouteButton03 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("垃圾桶");
-        InstanceBehaviour.Instance.Value = 3;
+        RouteHolder.Instance.Value = 3;
     }
 }

@@ -6,6 +6,6 @@ public class RouteButton04 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("垃圾桶");
-        InstanceBehaviour.Instance.Value = 4;
+        RouteHolder.Instance.Value = 4;
     }
 }

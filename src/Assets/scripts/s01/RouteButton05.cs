@@ -6,6 +6,6 @@ public class RouteButton05 : MonoBehaviour
       public void OnClock()
     {
         SceneManager.LoadScene("垃圾桶");
-        InstanceBehaviour.Instance.Value = 5;
+        RouteHolder.Instance.Value = 5;
     }
 }

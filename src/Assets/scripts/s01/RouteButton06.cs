@@ -6,6 +6,6 @@ public class RouteButton06 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("垃圾桶");
-        InstanceBehaviour.Instance.Value = 6;
+        RouteHolder.Instance.Value = 6;
     }
 }

@@ -6,6 +6,6 @@ public class RouteButton07 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("垃圾桶");
-        InstanceBehaviour.Instance.Value = 7;
+        RouteHolder.Instance.Value = 7;
     }
 }

@@ -6,6 +6,6 @@ public class RouteButton08 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("垃圾桶");
-        InstanceBehaviour.Instance.Value = 8;
+        RouteHolder.Instance.Value = 8;
     }
 }

@@ -6,6 +6,6 @@ public class RouteButton09 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("垃圾桶");
-        InstanceBehaviour.Instance.Value = 9;
+        RouteHolder.Instance.Value = 9;
     }
 }

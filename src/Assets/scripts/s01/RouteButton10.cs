@@ -6,6 +6,6 @@ public class RouteButton10 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("垃圾桶");
-        InstanceBehaviour.Instance.Value = 10;
+        RouteHolder.Instance.Value = 10;
     }
 }

@@ -5,43 +5,43 @@ public class RouteLoader : MonoBehaviour
 {
     public void OnClock()
     {
-        if (InstanceBehaviour.Instance.Value == 1)
+        if (RouteHolder.Instance.Value == 1)
         {
             SceneManager.LoadScene("牧华路");
         }
-        else if (InstanceBehaviour.Instance.Value == 2)
+        else if (RouteHolder.Instance.Value == 2)
         {
             SceneManager.LoadScene("天江路");
         }
-        else if (InstanceBehaviour.Instance.Value == 3)
+        else if (RouteHolder.Instance.Value == 3)
         {
             SceneManager.LoadScene("天华路");
         }
-        else if (InstanceBehaviour.Instance.Value == 4)
+        else if (RouteHolder.Instance.Value == 4)
         {
             SceneManager.LoadScene("牧云路");
         }
-        else if (InstanceBehaviour.Instance.Value == 5)
+        else if (RouteHolder.Instance.Value == 5)
         {
             SceneManager.LoadScene("古承路");
         }
-        else if (InstanceBehaviour.Instance.Value == 6)
+        else if (RouteHolder.Instance.Value == 6)
         {
             SceneManager.LoadScene("福乐社区");
         }
-        else if (InstanceBehaviour.Instance.Value == 7)
+        else if (RouteHolder.Instance.Value == 7)
         {
             SceneManager.LoadScene("二仙桥");
         }
-        else if (InstanceBehaviour.Instance.Value == 8)
+        else if (RouteHolder.Instance.Value == 8)
         {
             SceneManager.LoadScene("黄龙古镇");
         }
-        else if (InstanceBehaviour.Instance.Value == 9)
+        else if (RouteHolder.Instance.Value == 9)
         {
             SceneManager.LoadScene("车站");
         }
-        else if (InstanceBehaviour.Instance.Value == 10)
+        else if (RouteHolder.Instance.Value == 10)
         {
             SceneManager.LoadScene("天江广场");
         }

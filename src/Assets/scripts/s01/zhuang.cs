@@ -17,67 +17,67 @@ public class zhuang : MonoBehaviour
     void Update()
     {
         //武器
-        if(CounterBehaviour.Instance.Count == 0) 
+        if(WeaponSlot.Instance.Value == 0) 
         {
             wuqi.text = "无";
         }
         else
         {
-            if(CounterBehaviour.Instance.Count == 1)
+            if(WeaponSlot.Instance.Value == 1)
             {
                 wuqi.text = "古钱剑";
             }
             else
             {
-                if(CounterBehaviour.Instance.Count == 2)
+                if(WeaponSlot.Instance.Value == 2)
                 {
                     wuqi.text = "木剑";
                 }
                 else
                 {
-                    if(CounterBehaviour.Instance.Count == 3)
+                    if(WeaponSlot.Instance.Value == 3)
                     {
                         wuqi.text = "石剑";
                     }
                     else
                     {
-                        if(CounterBehaviour.Instance.Count == 4)
+                        if(WeaponSlot.Instance.Value == 4)
                         {
                             wuqi.text = "千松刀";
                         }
                         else
                         {
-                            if(CounterBehaviour.Instance.Count == 5)
+                            if(WeaponSlot.Instance.Value == 5)
                             {
                                 wuqi.text = "星陨剑";
                             }
                             else
                             {
-                                if(CounterBehaviour.Instance.Count == 6)
+                                if(WeaponSlot.Instance.Value == 6)
                                 {
                                     wuqi.text = "天雷木剑";
                                 }
                                 else
                                 {
-                                    if(CounterBehaviour.Instance.Count == 7)
+                                    if(WeaponSlot.Instance.Value == 7)
                                     {
                                         wuqi.text = "狼牙棒";
                                     }
                                     else
                                     {
-                                        if(CounterBehaviour.Instance.Count == 8)
+                                        if(WeaponSlot.Instance.Value == 8)
                                         {
                                             wuqi.text = "陨铁棍";
                                         }
                                         else
                                         {
-                                            if(CounterBehaviour.Instance.Count == 9)
+                                            if(WeaponSlot.Instance.Value == 9)
                                             {
                                                 wuqi.text = "龙纹铜剑";
                                             }
                                             else
                                             {
-                                            if(CounterBehaviour.Instance.Count == 10)
+                                            if(WeaponSlot.Instance.Value == 10)
                                             {
                                                 wuqi.text = "古龙石棍";
                                             }

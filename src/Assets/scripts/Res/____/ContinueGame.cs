@@ -15,7 +15,7 @@ public class ContinueGame : MonoBehaviour
             StatHolderG.Instance.Value = PlayerPrefs.GetInt("g03");
             StatHolderA.Instance.Value = PlayerPrefs.GetInt("a03");
             StatHolderY.Instance.Value = PlayerPrefs.GetInt("y03");
-            CounterBehaviour.Instance.Count = PlayerPrefs.GetInt("c03");
+            WeaponSlot.Instance.Value = PlayerPrefs.GetInt("c03");
             StatHolderD.Instance.Value = PlayerPrefs.GetInt("d03");
             StatHolderE.Instance.Value = PlayerPrefs.GetInt("e03");
             StatHolderF.Instance.Value = PlayerPrefs.GetInt("f03");

@@ -1,10 +1,10 @@
 using UnityEngine;
 
-public class InstanceBehaviour : MonoBehaviour
+public class RouteHolder : MonoBehaviour
 {
-    public static InstanceBehaviour Instance;
+    public static RouteHolder Instance;
     public int Value;
-    public InstanceBehaviour()
+    public RouteHolder()
     {
 
     }

@@ -18,7 +18,7 @@ public class gong6 : MonoBehaviour
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
             PlayerState.PlayerState2.zhan6 = 400;
             PlayerPrefs.SetInt("Zhan6", PlayerState.PlayerState2.zhan6);
-            SceneManager.LoadScene(("华新医院"));
+            SceneManager.LoadScene("华新医院");
         }
         else if (PlayerState.PlayerState2.zhan6 <= 0)
         {
@@ -27,7 +27,7 @@ public class gong6 : MonoBehaviour
             PlayerPrefs.SetInt("E29", PlayerState.PlayerState2.e29);
             PlayerState.PlayerState2.e30 += 1;
             PlayerPrefs.SetInt("E30", PlayerState.PlayerState2.e30);
-            SceneManager.LoadScene(("古灵山"));
+            SceneManager.LoadScene("古灵山");
             PlayerState.PlayerState2.zhan6 = 400;
             PlayerPrefs.SetInt("Zhan6", PlayerState.PlayerState2.zhan6);
         }

@@ -18,7 +18,7 @@ public class gong5 : MonoBehaviour
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
             PlayerState.PlayerState2.zhan5 = 300;
             PlayerPrefs.SetInt("Zhan5", PlayerState.PlayerState2.zhan5);
-            SceneManager.LoadScene(("华新医院"));
+            SceneManager.LoadScene("华新医院");
         }
         else if (PlayerState.PlayerState2.zhan5 <= 0)
         {
@@ -27,7 +27,7 @@ public class gong5 : MonoBehaviour
             PlayerPrefs.SetInt("E36", PlayerState.PlayerState2.e36);
             PlayerState.PlayerState2.e37 += 2;
             PlayerPrefs.SetInt("E37", PlayerState.PlayerState2.e37);
-            SceneManager.LoadScene(("黄龙山"));
+            SceneManager.LoadScene("黄龙山");
             PlayerState.PlayerState2.zhan5 = 300;
             PlayerPrefs.SetInt("Zhan5", PlayerState.PlayerState2.zhan5);
         }

@@ -17,7 +17,7 @@ public class BearFlee : MonoBehaviour
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
             PlayerState.PlayerState2.Lives--;
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
-            SceneManager.LoadScene(("华新医院"));
+            SceneManager.LoadScene("华新医院");
         }
     }
     public void OnClock()
@@ -45,7 +45,7 @@ public class BearFlee : MonoBehaviour
         else if (50 >= FleeRoll && FleeRoll > 30)
         {
             tao4text.text += "\n逃跑成功";
-            SceneManager.LoadScene(("南山"));
+            SceneManager.LoadScene("南山");
         }
         else if (100 >= FleeRoll && FleeRoll > 50)
         {

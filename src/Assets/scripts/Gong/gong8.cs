@@ -20,12 +20,12 @@ public class gong8 : MonoBehaviour
             PlayerPrefs.SetInt("f03", StatHolderF.Instance.Value);
             PlayerState.PlayerState2.zhan8 = 100;
             PlayerPrefs.SetInt("Zhan8", PlayerState.PlayerState2.zhan8);
-            SceneManager.LoadScene(("警察局"));
+            SceneManager.LoadScene("警察局");
         }
         else if (PlayerState.PlayerState2.zhan8 <= 0)
         {
             gong1Text.text += "\n击杀了警察";
-            SceneManager.LoadScene(("牧华路"));
+            SceneManager.LoadScene("牧华路");
             PlayerState.PlayerState2.zhan8 = 100;
             PlayerPrefs.SetInt("Zhan8", PlayerState.PlayerState2.zhan8);
         }

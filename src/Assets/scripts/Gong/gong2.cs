@@ -18,12 +18,12 @@ public class gong2 : MonoBehaviour
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
             PlayerState.PlayerState2.zhan2 = 100;
             PlayerPrefs.SetInt("Zhan2", PlayerState.PlayerState2.zhan2);
-            SceneManager.LoadScene(("华新医院"));
+            SceneManager.LoadScene("华新医院");
         }
         else if (PlayerState.PlayerState2.zhan2 <= 0)
         {
             gong1Text.text += "\n击杀了阴毒蝎";
-            SceneManager.LoadScene(("遗迹深处"));
+            SceneManager.LoadScene("遗迹深处");
             PlayerState.PlayerState2.zhan2 = 100;
             PlayerPrefs.SetInt("Zhan2", PlayerState.PlayerState2.zhan2);
         }

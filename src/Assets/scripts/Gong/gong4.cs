@@ -18,7 +18,7 @@ public class gong4 : MonoBehaviour
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
             PlayerState.PlayerState2.zhan4 = 600;
             PlayerPrefs.SetInt("Zhan4", PlayerState.PlayerState2.zhan4);
-            SceneManager.LoadScene(("华新医院"));
+            SceneManager.LoadScene("华新医院");
         }
         else if (PlayerState.PlayerState2.zhan4 <= 0)
         {
@@ -27,7 +27,7 @@ public class gong4 : MonoBehaviour
             PlayerPrefs.SetInt("E27", PlayerState.PlayerState2.e27);
             PlayerState.PlayerState2.e28 += 1;
             PlayerPrefs.SetInt("E28", PlayerState.PlayerState2.e28);
-            SceneManager.LoadScene(("南山"));
+            SceneManager.LoadScene("南山");
             PlayerState.PlayerState2.zhan4 = 600;
             PlayerPrefs.SetInt("Zhan4", PlayerState.PlayerState2.zhan4);
         }

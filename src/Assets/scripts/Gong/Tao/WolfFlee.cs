@@ -2,9 +2,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
-public class ScorpionFlee : MonoBehaviour
+public class WolfFlee : MonoBehaviour
 {
-    public Text tao2text;
+    public Text tao5text;
     public int FleeRoll;
 
     // Update is called once per frame
@@ -12,12 +12,12 @@ public class ScorpionFlee : MonoBehaviour
     {
         if (PlayerState.PlayerState2.Health <= 0)
         {
-            tao2text.text += " \n被阴毒蝎击倒";
+            tao5text.text += " \n被狼击倒";
             PlayerState.PlayerState2.Health = 1;
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
             PlayerState.PlayerState2.Lives--;
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
-            SceneManager.LoadScene(("华新医院"));
+            SceneManager.LoadScene("华新医院");
         }
     }
     public void OnClock()
@@ -30,22 +30,22 @@ public class ScorpionFlee : MonoBehaviour
             {
                 PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Charm);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-                tao2text.text += "\n \n逃跑失败";
-                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-" + (15 - PlayerState.PlayerState2.Charm);
+                tao5text.text += "\n \n逃跑失败";
+                tao5text.text += "\n \n狼向你发起了攻击 血量-" + (15 - PlayerState.PlayerState2.Charm);
             }
             else
             {
                 PlayerState.PlayerState2.Health -= 0;
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-                tao2text.text += "\n \n逃跑失败";
-                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-0";
+                tao5text.text += "\n \n逃跑失败";
+                tao5text.text += "\n \n狼向你发起了攻击 血量-0";
             }
         }
 
         else if (50 >= FleeRoll && FleeRoll > 30)
         {
-            tao2text.text += "\n逃跑成功";
-            SceneManager.LoadScene(("遗迹深处"));
+            tao5text.text += "\n逃跑成功";
+            SceneManager.LoadScene("黄龙山");
         }
         else if (100 >= FleeRoll && FleeRoll > 50)
         {
@@ -53,15 +53,15 @@ public class ScorpionFlee : MonoBehaviour
             {
                 PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Charm);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-                tao2text.text += "\n \n逃跑失败";
-                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-" + (15 - PlayerState.PlayerState2.Charm);
+                tao5text.text += "\n \n逃跑失败";
+                tao5text.text += "\n \n狼向你发起了攻击 血量-" + (15 - PlayerState.PlayerState2.Charm);
             }
             else
             {
                 PlayerState.PlayerState2.Health -= 0;
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-                tao2text.text += "\n \n逃跑失败";
-                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-0";
+                tao5text.text += "\n \n逃跑失败";
+                tao5text.text += "\n \n狼向你发起了攻击 血量-0";
             }
         }
     }

@@ -1,10 +1,10 @@
 using UnityEngine;
 
-public class CounterBehaviour : MonoBehaviour
+public class WeaponSlot : MonoBehaviour
 {
-    public static CounterBehaviour Instance;
-    public int Count;
-    public CounterBehaviour()
+    public static WeaponSlot Instance;
+    public int Value;
+    public WeaponSlot()
     {
 
     }

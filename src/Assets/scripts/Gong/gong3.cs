@@ -18,12 +18,12 @@ public class gong3 : MonoBehaviour
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
             PlayerState.PlayerState2.zhan3 = 1000;
             PlayerPrefs.SetInt("Zhan3", PlayerState.PlayerState2.zhan3);
-            SceneManager.LoadScene(("华新医院"));
+            SceneManager.LoadScene("华新医院");
         }
         else if (PlayerState.PlayerState2.zhan3 <= 0)
         {
             gong1Text.text += "\n击杀了古怪的阴影";
-            SceneManager.LoadScene(("遗迹深处"));
+            SceneManager.LoadScene("遗迹深处");
             PlayerState.PlayerState2.zhan3 = 1000;
             PlayerPrefs.SetInt("Zhan3", PlayerState.PlayerState2.zhan3);
         }

@@ -2,9 +2,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
-public class ShadowFlee : MonoBehaviour
+public class ScorpionFlee : MonoBehaviour
 {
-    public Text tao3text;
+    public Text tao2text;
     public int FleeRoll;
 
     // Update is called once per frame
@@ -12,12 +12,12 @@ public class ShadowFlee : MonoBehaviour
     {
         if (PlayerState.PlayerState2.Health <= 0)
         {
-            tao3text.text += " \n被古怪的阴影击倒";
+            tao2text.text += " \n被阴毒蝎击倒";
             PlayerState.PlayerState2.Health = 1;
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
             PlayerState.PlayerState2.Lives--;
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
-            SceneManager.LoadScene(("华新医院"));
+            SceneManager.LoadScene("华新医院");
         }
     }
     public void OnClock()
@@ -26,42 +26,42 @@ public class ShadowFlee : MonoBehaviour
 
         if (FleeRoll <= 30)
         {
-            if ((35 - PlayerState.PlayerState2.Charm) > 0)
+            if ((15 - PlayerState.PlayerState2.Charm) > 0)
             {
-                PlayerState.PlayerState2.Health -= (35 - PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Charm);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-                tao3text.text += "\n \n逃跑失败";
-                tao3text.text += "\n \n古怪的阴影向你发起了攻击 血量-" + (35 - PlayerState.PlayerState2.Charm);
+                tao2text.text += "\n \n逃跑失败";
+                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-" + (15 - PlayerState.PlayerState2.Charm);
             }
             else
             {
                 PlayerState.PlayerState2.Health -= 0;
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-                tao3text.text += "\n \n逃跑失败";
-                tao3text.text += "\n \n古怪的阴影向你发起了攻击 血量-0";
+                tao2text.text += "\n \n逃跑失败";
+                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-0";
             }
         }
 
         else if (50 >= FleeRoll && FleeRoll > 30)
         {
-            tao3text.text += "\n逃跑成功";
-            SceneManager.LoadScene(("遗迹深处"));
+            tao2text.text += "\n逃跑成功";
+            SceneManager.LoadScene("遗迹深处");
         }
         else if (100 >= FleeRoll && FleeRoll > 50)
         {
-            if ((35 - PlayerState.PlayerState2.Charm) > 0)
+            if ((15 - PlayerState.PlayerState2.Charm) > 0)
             {
-                PlayerState.PlayerState2.Health -= (35 - PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Charm);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-                tao3text.text += "\n \n逃跑失败";
-                tao3text.text += "\n \n古怪的阴影向你发起了攻击 血量-" + (35 - PlayerState.PlayerState2.Charm);
+                tao2text.text += "\n \n逃跑失败";
+                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-" + (15 - PlayerState.PlayerState2.Charm);
             }
             else
             {
                 PlayerState.PlayerState2.Health -= 0;
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-                tao3text.text += "\n \n逃跑失败";
-                tao3text.text += "\n \n古怪的阴影向你发起了攻击 血量-0";
+                tao2text.text += "\n \n逃跑失败";
+                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-0";
             }
         }
     }

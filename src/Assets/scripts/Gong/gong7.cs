@@ -18,7 +18,7 @@ public class gong7 : MonoBehaviour
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
             PlayerState.PlayerState2.zhan7 = 100;
             PlayerPrefs.SetInt("Zhan7", PlayerState.PlayerState2.zhan7);
-            SceneManager.LoadScene(("华新医院"));
+            SceneManager.LoadScene("华新医院");
         }
         else if (PlayerState.PlayerState2.zhan7 <= 0)
         {
@@ -27,7 +27,7 @@ public class gong7 : MonoBehaviour
             PlayerPrefs.SetInt("E32", PlayerState.PlayerState2.e32);
             PlayerState.PlayerState2.e33 += 2;
             PlayerPrefs.SetInt("E33", PlayerState.PlayerState2.e33);
-            SceneManager.LoadScene(("古龙洞"));
+            SceneManager.LoadScene("古龙洞");
             PlayerState.PlayerState2.zhan7 = 100;
             PlayerPrefs.SetInt("Zhan7", PlayerState.PlayerState2.zhan7);
         }

@@ -18,12 +18,12 @@ public class gong1 : MonoBehaviour
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
             PlayerState.PlayerState2.zhan1 = 800;
             PlayerPrefs.SetInt("Zhan1", PlayerState.PlayerState2.zhan1);
-            SceneManager.LoadScene(("华新医院"));
+            SceneManager.LoadScene("华新医院");
         }
         else if (PlayerState.PlayerState2.zhan1 <= 0)
         {
             gong1Text.text += "\n击杀了僵尸";
-            SceneManager.LoadScene(("千年古墓"));
+            SceneManager.LoadScene("千年古墓");
             PlayerState.PlayerState2.zhan1 = 800;
             PlayerPrefs.SetInt("Zhan1", PlayerState.PlayerState2.zhan1);
         }
