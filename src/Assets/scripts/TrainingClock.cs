@@ -3,14 +3,14 @@ using UnityEngine.UI;
 
 public class TrainingClock : MonoBehaviour {
     public Text TrainingMessage;
-    public int duan;
+    public int TrainingRoll;
 
     /// <summary>
     /// Trains a limited number of times, with a chance to raise max stamina and attack.
     /// </summary>
     public void OnClock()
     {
-        duan = Random.Range(1, 101);
+        TrainingRoll = Random.Range(1, 101);
         if (StatHolderY.Instance.Value <= 3)
         {
             if (PlayerState.PlayerState2.T >= 15 && PlayerState.PlayerState2.Hunger >= 10)
@@ -19,7 +19,7 @@ public class TrainingClock : MonoBehaviour {
                 PlayerPrefs.SetInt("t", PlayerState.PlayerState2.T);
                 PlayerState.PlayerState2.Hunger -= 10;
                 PlayerPrefs.SetInt("j", PlayerState.PlayerState2.Hunger);
-                if (duan <= 2)
+                if (TrainingRoll <= 2)
                 {
                     TrainingMessage.text += "\n体力-15 饥饿-10\n体力上限+4 攻击力+2";
                     PlayerState.PlayerState2.MaxStamina += 4;
@@ -27,7 +27,7 @@ public class TrainingClock : MonoBehaviour {
                     PlayerState.PlayerState2.Attack += 2;
                     PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
                 }
-                else if (duan <= 20)
+                else if (TrainingRoll <= 20)
                 {
                     TrainingMessage.text += "\n体力-15 饥饿-10\n体力上限+2 攻击力+1";
                     PlayerState.PlayerState2.MaxStamina += 2;
@@ -35,7 +35,7 @@ public class TrainingClock : MonoBehaviour {
                     PlayerState.PlayerState2.Attack += 1;
                     PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
                 }
-                else if (duan <= 100)
+                else if (TrainingRoll <= 100)
                 {
                     TrainingMessage.text += "\n体力-15 饥饿-10\n并没有什么效果";
                 }

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using UnityEngine.UI;
 public class ScratchLotteryClock : MonoBehaviour {
@@ -14,7 +13,7 @@ public class ScratchLotteryClock : MonoBehaviour {
         {
             PlayerState.PlayerState2.Q -= 10;
             PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
-            ScratchLotteryRoll = UnityEngine.Random.Range(1, 101);
+            ScratchLotteryRoll = Random.Range(1, 101);
             if (ScratchLotteryRoll <= 1)
             {
                 ScratchLotteryMessage.text += "\n购买一张刮刮彩票,中奖现金1000元";

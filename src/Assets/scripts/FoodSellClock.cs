@@ -1,16 +1,15 @@
-using System;
 using UnityEngine;
 using UnityEngine.UI;
 public class FoodSellClock : MonoBehaviour {
     public Text FoodSellMessage;
-    public int tian;
+    public int FoodSellRoll;
 
     /// <summary>
     /// Sells cooked dishes in exchange for cash.
     /// </summary>
     public void OnClock()
     {
-        tian = UnityEngine.Random.Range(1, 101);
+        FoodSellRoll = Random.Range(1, 101);
         if (PlayerState.PlayerState2.BraisedPork >= 1 || PlayerState.PlayerState2.e65 >= 1 || PlayerState.PlayerState2.e66 >= 1 || PlayerState.PlayerState2.e67 >= 1 || PlayerState.PlayerState2.e68 >= 1 || PlayerState.PlayerState2.e69 >= 1)
         {
             if (PlayerState.PlayerState2.T >= 4 && PlayerState.PlayerState2.Hunger >= 2)
@@ -19,7 +18,7 @@ public class FoodSellClock : MonoBehaviour {
                 PlayerPrefs.SetInt("t", PlayerState.PlayerState2.T);
                 PlayerState.PlayerState2.Hunger -= 2;
                 PlayerPrefs.SetInt("j", PlayerState.PlayerState2.Hunger);
-                if (tian <= 10)
+                if (FoodSellRoll <= 10)
                 {
                     if (PlayerState.PlayerState2.e65 >= 1)
                     {
@@ -34,7 +33,7 @@ public class FoodSellClock : MonoBehaviour {
                         FoodSellMessage.text += "\n体力-4 饥饿-2 \n清蒸鱼卖完了";
                     }
                 }
-                else if (tian <= 20)
+                else if (FoodSellRoll <= 20)
                 {
                     if (PlayerState.PlayerState2.e66 >= 1)
                     {
@@ -49,7 +48,7 @@ public class FoodSellClock : MonoBehaviour {
                         FoodSellMessage.text += "\n体力-4 饥饿-2 \n土豆丝卖完了";
                     }
                 }
-                else if (tian <= 30)
+                else if (FoodSellRoll <= 30)
                 {
                     if (PlayerState.PlayerState2.e67 >= 1)
                     {
@@ -64,7 +63,7 @@ public class FoodSellClock : MonoBehaviour {
                         FoodSellMessage.text += "\n体力-4 饥饿-2 \n大盘鸡卖完了";
                     }
                 }
-                else if (tian <= 40)
+                else if (FoodSellRoll <= 40)
                 {
                     if (PlayerState.PlayerState2.BraisedPork >= 1)
                     {
@@ -79,7 +78,7 @@ public class FoodSellClock : MonoBehaviour {
                         FoodSellMessage.text += "\n体力-4 饥饿-2 \n红烧肉卖完了";
                     }
                 }
-                else if (tian <= 50)
+                else if (FoodSellRoll <= 50)
                 {
                     if (PlayerState.PlayerState2.e68 >= 1)
                     {
@@ -94,7 +93,7 @@ public class FoodSellClock : MonoBehaviour {
                         FoodSellMessage.text += "\n体力-4 饥饿-2 \n煮萝卜卖完了";
                     }
                 }
-                else if (tian <= 60)
+                else if (FoodSellRoll <= 60)
                 {
                     if (PlayerState.PlayerState2.e69 >= 1)
                     {
@@ -109,7 +108,7 @@ public class FoodSellClock : MonoBehaviour {
                         FoodSellMessage.text += "\n体力-4 饥饿-2 \n拔丝鸡卖完了";
                     }
                 }
-                else if (tian <= 100)
+                else if (FoodSellRoll <= 100)
                 {
                     FoodSellMessage.text += "\n体力-4 饥饿-2 \n什么也没卖出";
                 }

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using UnityEngine.UI;
 public class SportsLotteryClock : MonoBehaviour {
@@ -14,7 +13,7 @@ public class SportsLotteryClock : MonoBehaviour {
         {
             PlayerState.PlayerState2.Q -= 50;
             PlayerPrefs.SetInt("q", PlayerState.PlayerState2.Q);
-            SportsLotteryRoll = UnityEngine.Random.Range(1, 101);
+            SportsLotteryRoll = Random.Range(1, 101);
             if (SportsLotteryRoll <= 1)
             {
                 SportsLotteryMessage.text += "\n购买一张体育彩票,中奖现金5000";
