@@ -99,7 +99,3 @@ namespace UnityEngine.SceneManagement
         public static void LoadScene(string sceneName) { LoadedScene = sceneName; }
     }
 }
-
-// Imported by scripts that use nothing from them.
-namespace TMPro { class TextMeshProPlaceholder { } }
-namespace UnityEngine.UIElements { class UIElementsPlaceholder { } }

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using TMPro;
 public class LevelRouter : MonoBehaviour
 {
     public void OnClock()
