@@ -1,4 +1,3 @@
-using static StatHolderD;
 using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,4 +1,3 @@
-using static StatHolderE;
 using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,4 +1,3 @@
-using static WeaponSlot;
 using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;
