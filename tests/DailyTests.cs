@@ -62,7 +62,7 @@ public class DailyTests : GameTest
     {
         NextDraw(1, 2);
         Assert.Equal("\n体力-15 饥饿-10\n体力上限+4 攻击力+2", Click<TrainingClock>().TrainingMessage.text);
-        Assert.Equal((85, 90, 104, 2, 1), (Player.T, Player.Hunger, Player.MaxStamina, Player.Attack, StatHolderY.Instance.Value));
+        Assert.Equal((85, 90, 104, 2, 1), (Player.T, Player.Hunger, Player.MaxStamina, Player.Attack, TrainingCounter.Instance.Value));
         Assert.Equal((104, 2, 1), (PlayerPrefs.GetInt("a"), PlayerPrefs.GetInt("g"), PlayerPrefs.GetInt("y03")));
 
         NextDraw(3, 20);
@@ -71,7 +71,7 @@ public class DailyTests : GameTest
 
         NextDraw(21, 100);
         Assert.EndsWith("并没有什么效果", Click<TrainingClock>().TrainingMessage.text);
-        Assert.Equal((106, 3, 3), (Player.MaxStamina, Player.Attack, StatHolderY.Instance.Value));
+        Assert.Equal((106, 3, 3), (Player.MaxStamina, Player.Attack, TrainingCounter.Instance.Value));
 
         Player.T = 14;
         Assert.Equal("\n体力或饥饿不足", Click<TrainingClock>().TrainingMessage.text);
@@ -95,7 +95,7 @@ public class DailyTests : GameTest
         NextDraw(21, 100);
         Assert.EndsWith("并没有什么效果", Click<ExerciseButton>().xiaotext.text);
 
-        StatHolderY.Instance.Value = 4;
+        TrainingCounter.Instance.Value = 4;
         Assert.Equal("\n我已经很累了", Click<ExerciseButton>().xiaotext.text);
         Assert.Equal((103, 6, 4), (Player.MaxStamina, Player.Attack, PlayerPrefs.GetInt("y03") + 1));
     }

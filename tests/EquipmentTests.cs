@@ -59,6 +59,6 @@ public class EquipmentTests : GameTest
 
         Assert.Contains(": 卸下了", Shown(Play.Click(unequip)));
         Assert.Equal((3, 3), (Player.Charm, PlayerPrefs.GetInt("f")));
-        Assert.Equal((0, 0, 0), (StatHolderD.Instance.Value + StatHolderE.Instance.Value, PlayerPrefs.GetInt(slot), PlayerPrefs.GetInt("f03")));
+        Assert.Equal((0, 0, 0), (ArmorSlot.Instance.Value + AccessorySlot.Instance.Value, PlayerPrefs.GetInt(slot), PlayerPrefs.GetInt("f03")));
     }
 }

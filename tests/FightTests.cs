@@ -80,7 +80,7 @@ public class FightTests : GameTest
         Player.Health = 10;
         Click<gong8>();
         Assert.Equal("警察局", Scene);
-        Assert.Equal((1, 1), (StatHolderF.Instance.Value, PlayerPrefs.GetInt("f03")));
+        Assert.Equal((1, 1), (PoliceFlag.Instance.Value, PlayerPrefs.GetInt("f03")));
 
         Assert.Equal("\n接受教育后才能离开", Click<LeaveEducationButton>().ResultText.text);
         Assert.Null(Scene);
@@ -88,7 +88,7 @@ public class FightTests : GameTest
         Assert.Equal("\n接受教育失败", Click<EducationButton>().ResultText.text);
         NextDraw(21, 60);
         Assert.Equal("\n接受教育成功,你可以离开了 \n攻击力-3", Click<EducationButton>().ResultText.text);
-        Assert.Equal((-3, 0, 0), (Player.Attack, StatHolderF.Instance.Value, PlayerPrefs.GetInt("f03")));
+        Assert.Equal((-3, 0, 0), (Player.Attack, PoliceFlag.Instance.Value, PlayerPrefs.GetInt("f03")));
 
         Click<LeaveEducationButton>();
         Assert.Equal("天华路", Scene);

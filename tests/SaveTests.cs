@@ -34,8 +34,8 @@ public class SaveTests : GameTest
 
         Assert.Equal("家", Scene);
         var loaded = typeof(PlayerState).GetFields().Where(f => f.FieldType == typeof(int)).Select(f => (int)f.GetValue(Player))
-            .Concat(new[] { StatHolderK.Instance.Value, StatHolderT.Instance.Value, StatHolderG.Instance.Value, StatHolderA.Instance.Value, StatHolderY.Instance.Value,
-                WeaponSlot.Instance.Value, StatHolderD.Instance.Value, StatHolderE.Instance.Value, StatHolderF.Instance.Value, StatHolderH.Instance.Value });
+            .Concat(new[] { StatHolderK.Instance.Value, StatHolderT.Instance.Value, StatHolderG.Instance.Value, RestCounter.Instance.Value, TrainingCounter.Instance.Value,
+                WeaponSlot.Instance.Value, ArmorSlot.Instance.Value, AccessorySlot.Instance.Value, PoliceFlag.Instance.Value, QuestHolder.Instance.Value });
         Assert.Equal(Enumerable.Range(100000, SaveKeys.Length), loaded.Where(v => v >= 100000).OrderBy(v => v));
         Assert.Equal(100000 + System.Array.IndexOf(SaveKeys, "q"), Player.Q);
         Assert.Equal(100000 + System.Array.IndexOf(SaveKeys, "c03"), WeaponSlot.Instance.Value);

@@ -52,7 +52,7 @@ public class ViewTests : GameTest
     {
         Assert.Equal("wuqi: 无\nkuijia: 无\nxiangbao: 无", Shown(Click<zhuang>()));
 
-        (WeaponSlot.Instance.Value, StatHolderD.Instance.Value, StatHolderE.Instance.Value) = (3, 6, 2);
+        (WeaponSlot.Instance.Value, ArmorSlot.Instance.Value, AccessorySlot.Instance.Value) = (3, 6, 2);
 
         Assert.Equal("wuqi: 石剑\nkuijia: 琉璃甲\nxiangbao: 龙涎香包", Shown(Click<zhuang>()));
     }

@@ -11,7 +11,7 @@ public class EquipBloodJadeArmorButton : MonoBehaviour
         if (PlayerState2.BloodJadeArmors >= 1)
         {
             //如果已装备其他盔甲
-            if (StatHolderD.Instance.Value != 0)
+            if (ArmorSlot.Instance.Value != 0)
             {
                 //提示装备了盔甲
                 messageText.text = "我已装备了一件盔甲";
@@ -22,9 +22,9 @@ public class EquipBloodJadeArmorButton : MonoBehaviour
                 //显示装备了血玉甲
                 messageText.text = "装备了血玉甲";
                 //绑定盔甲栏位和ID
-                StatHolderD.Instance.Value = 5;
+                ArmorSlot.Instance.Value = 5;
                 //保存盔甲ID
-                PlayerPrefs.SetInt("d03", StatHolderD.Instance.Value);
+                PlayerPrefs.SetInt("d03", ArmorSlot.Instance.Value);
                 //消耗一个血玉甲
                 PlayerState2.BloodJadeArmors -= 1;
                 //保存相关改变

@@ -11,7 +11,7 @@ public class EquipSandalwoodPouchButton : MonoBehaviour
         if (PlayerState2.SandalwoodPouches >= 1)
         {
             //如果当前已装备香包
-            if (StatHolderE.Instance.Value != 0)
+            if (AccessorySlot.Instance.Value != 0)
             {
                 //提示当前已装备一件香包
                 messageText.text = "我已装备了一件香包";
@@ -22,9 +22,9 @@ public class EquipSandalwoodPouchButton : MonoBehaviour
                 //显示装备了檀香包
                 messageText.text = "你装备了檀香包";
                 //连接檀香包栏位与檀香包ID
-                StatHolderE.Instance.Value = 1;
+                AccessorySlot.Instance.Value = 1;
                 //保存檀香包ID
-                PlayerPrefs.SetInt("e03", StatHolderE.Instance.Value);
+                PlayerPrefs.SetInt("e03", AccessorySlot.Instance.Value);
                 //减少一个檀香包
                 PlayerState2.SandalwoodPouches -= 1;
                 //保存檀香包数量

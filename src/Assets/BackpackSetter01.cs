@@ -6,6 +6,6 @@ public class BackpackSetter01 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 1;
+        BackpackHolder.Instance.Value = 1;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter02 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 2;
+        BackpackHolder.Instance.Value = 2;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter03 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 3;
+        BackpackHolder.Instance.Value = 3;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter04 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 4;
+        BackpackHolder.Instance.Value = 4;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter05 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 5;
+        BackpackHolder.Instance.Value = 5;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter06 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 6;
+        BackpackHolder.Instance.Value = 6;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter07 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 7;
+        BackpackHolder.Instance.Value = 7;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter08 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 8;
+        BackpackHolder.Instance.Value = 8;
     }
 }

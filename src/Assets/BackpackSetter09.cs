@@ -6,6 +6,6 @@ public class BackpackSetter09 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 9;
+        BackpackHolder.Instance.Value = 9;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter10 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 10;
+        BackpackHolder.Instance.Value = 10;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter11 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 11;
+        BackpackHolder.Instance.Value = 11;
     }
 }

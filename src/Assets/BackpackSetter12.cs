@@ -6,6 +6,6 @@ public class BackpackSetter12 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 12;
+        BackpackHolder.Instance.Value = 12;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter13 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 13;
+        BackpackHolder.Instance.Value = 13;
     }
 }

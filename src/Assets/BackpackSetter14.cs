@@ -6,6 +6,6 @@ public class BackpackSetter14 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 14;
+        BackpackHolder.Instance.Value = 14;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter15 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 15;
+        BackpackHolder.Instance.Value = 15;
     }
 }

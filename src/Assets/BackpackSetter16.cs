@@ -6,6 +6,6 @@ public class BackpackSetter16 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 16;
+        BackpackHolder.Instance.Value = 16;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter17 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 17;
+        BackpackHolder.Instance.Value = 17;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter18 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 18;
+        BackpackHolder.Instance.Value = 18;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter19 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 19;
+        BackpackHolder.Instance.Value = 19;
     }
 }

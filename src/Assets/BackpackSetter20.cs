@@ -6,6 +6,6 @@ public class BackpackSetter20 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 20;
+        BackpackHolder.Instance.Value = 20;
     }
 }

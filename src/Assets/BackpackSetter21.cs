@@ -6,6 +6,6 @@ public class BackpackSetter21 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 21;
+        BackpackHolder.Instance.Value = 21;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter22 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 22;
+        BackpackHolder.Instance.Value = 22;
     }
 }

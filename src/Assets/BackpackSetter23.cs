@@ -6,6 +6,6 @@ public class BackpackSetter23 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 23;
+        BackpackHolder.Instance.Value = 23;
     }
 }

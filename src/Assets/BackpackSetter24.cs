@@ -6,6 +6,6 @@ public class BackpackSetter24 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 24;
+        BackpackHolder.Instance.Value = 24;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter25 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 25;
+        BackpackHolder.Instance.Value = 25;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter26 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 26;
+        BackpackHolder.Instance.Value = 26;
     }
 }

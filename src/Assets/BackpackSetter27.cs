@@ -6,6 +6,6 @@ public class BackpackSetter27 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 27;
+        BackpackHolder.Instance.Value = 27;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter28 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 28;
+        BackpackHolder.Instance.Value = 28;
     }
 }

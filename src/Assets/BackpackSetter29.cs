@@ -6,6 +6,6 @@ public class BackpackSetter29 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 29;
+        BackpackHolder.Instance.Value = 29;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter30 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 30;
+        BackpackHolder.Instance.Value = 30;
     }
 }

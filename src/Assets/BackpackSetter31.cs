@@ -6,6 +6,6 @@ public class BackpackSetter31 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 31;
+        BackpackHolder.Instance.Value = 31;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter32 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 32;
+        BackpackHolder.Instance.Value = 32;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter33 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 33;
+        BackpackHolder.Instance.Value = 33;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter34 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 34;
+        BackpackHolder.Instance.Value = 34;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter35 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 35;
+        BackpackHolder.Instance.Value = 35;
     }
 }

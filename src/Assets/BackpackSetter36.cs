@@ -6,6 +6,6 @@ public class BackpackSetter36 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 36;
+        BackpackHolder.Instance.Value = 36;
     }
 }

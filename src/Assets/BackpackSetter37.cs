@@ -6,6 +6,6 @@ public class BackpackSetter37 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 37;
+        BackpackHolder.Instance.Value = 37;
     }
 }

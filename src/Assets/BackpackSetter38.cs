@@ -6,6 +6,6 @@ public class BackpackSetter38 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 38;
+        BackpackHolder.Instance.Value = 38;
     }
 }

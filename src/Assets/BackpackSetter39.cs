@@ -6,6 +6,6 @@ public class BackpackSetter39 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 39;
+        BackpackHolder.Instance.Value = 39;
     }
 }

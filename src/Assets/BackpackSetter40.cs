@@ -6,6 +6,6 @@ public class BackpackSetter40 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 40;
+        BackpackHolder.Instance.Value = 40;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter41 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 41;
+        BackpackHolder.Instance.Value = 41;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter42 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 42;
+        BackpackHolder.Instance.Value = 42;
     }
 }

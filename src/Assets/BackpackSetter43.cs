@@ -6,6 +6,6 @@ public class BackpackSetter43 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 43;
+        BackpackHolder.Instance.Value = 43;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter44 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 44;
+        BackpackHolder.Instance.Value = 44;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter45 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 45;
+        BackpackHolder.Instance.Value = 45;
     }
 }

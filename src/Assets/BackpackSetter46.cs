@@ -6,6 +6,6 @@ public class BackpackSetter46 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 46;
+        BackpackHolder.Instance.Value = 46;
     }
 }

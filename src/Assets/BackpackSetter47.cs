@@ -6,6 +6,6 @@ public class BackpackSetter47 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 47;
+        BackpackHolder.Instance.Value = 47;
     }
 }

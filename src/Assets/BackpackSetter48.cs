@@ -6,6 +6,6 @@ public class BackpackSetter48 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 48;
+        BackpackHolder.Instance.Value = 48;
     }
 }

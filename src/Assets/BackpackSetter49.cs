@@ -6,6 +6,6 @@ public class BackpackSetter49 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 49;
+        BackpackHolder.Instance.Value = 49;
     }
 }

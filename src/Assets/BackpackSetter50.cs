@@ -6,6 +6,6 @@ public class BackpackSetter50 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 50;
+        BackpackHolder.Instance.Value = 50;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter51 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 51;
+        BackpackHolder.Instance.Value = 51;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter52 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 52;
+        BackpackHolder.Instance.Value = 52;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter53 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 53;
+        BackpackHolder.Instance.Value = 53;
     }
 }

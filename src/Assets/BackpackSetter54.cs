@@ -6,6 +6,6 @@ public class BackpackSetter54 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 54;
+        BackpackHolder.Instance.Value = 54;
     }
 }

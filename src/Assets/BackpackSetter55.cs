@@ -6,6 +6,6 @@ public class BackpackSetter55 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 55;
+        BackpackHolder.Instance.Value = 55;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter56 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 56;
+        BackpackHolder.Instance.Value = 56;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter57 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 57;
+        BackpackHolder.Instance.Value = 57;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter58 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 58;
+        BackpackHolder.Instance.Value = 58;
     }
 }

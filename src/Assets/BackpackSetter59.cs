@@ -6,6 +6,6 @@ public class BackpackSetter59 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 59;
+        BackpackHolder.Instance.Value = 59;
     }
 }

@@ -6,6 +6,6 @@ public class BackpackSetter60 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("背包");
-        StatHolderB.Instance.Value = 60;
+        BackpackHolder.Instance.Value = 60;
     }
 }

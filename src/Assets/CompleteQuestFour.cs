@@ -1,4 +1,4 @@
-using static StatHolderH;
+using static QuestHolder;
 using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;
@@ -8,7 +8,7 @@ public class CompleteQuestFour : MonoBehaviour
 	public Text CompleteQuestFourText;
 	public void OnClock()
 	{
-		if (StatHolderH.Instance.Value != 0 && StatHolderH.Instance.Value != 1)
+		if (QuestHolder.Instance.Value != 0 && QuestHolder.Instance.Value != 1)
 		{
 			if (PlayerState2.e25 >= 1 && PlayerState2.e41 >= 5 && PlayerState2.e42 >= 5)
 			{

@@ -1,4 +1,4 @@
-using static StatHolderH;
+using static QuestHolder;
 using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;
@@ -8,7 +8,7 @@ public class CompleteQuestThree : MonoBehaviour
 	public Text CompleteQuestThreeText;
 	public void OnClock()
 	{
-		if (StatHolderH.Instance.Value != 0 && StatHolderH.Instance.Value != 1)
+		if (QuestHolder.Instance.Value != 0 && QuestHolder.Instance.Value != 1)
 		{
 			if (PlayerState2.e55 >= 20 && PlayerState2.e54 >= 20 && PlayerState2.e53 >= 20 && PlayerState2.e37 >= 10)
 			{

@@ -7,15 +7,15 @@ public class EquipAncientDragonStoneArmor : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e110 >= 1)
         {
-            if (StatHolderD.Instance.Value != 0)
+            if (ArmorSlot.Instance.Value != 0)
             {
                 zb20Text.text = "我已装备了一件盔甲";
             }
             else
             {
                 zb20Text.text = "装备了古龙石甲";
-                StatHolderD.Instance.Value = 8;
-                PlayerPrefs.SetInt("d03", StatHolderD.Instance.Value);
+                ArmorSlot.Instance.Value = 8;
+                PlayerPrefs.SetInt("d03", ArmorSlot.Instance.Value);
                 PlayerState.PlayerState2.e110 -= 1;
                 PlayerPrefs.SetInt("E110", PlayerState.PlayerState2.e110);
 

@@ -7,7 +7,7 @@ public class EquipDragonCopperArmor : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e108 >= 1)
         {
-            if (StatHolderD.Instance.Value != 0)
+            if (ArmorSlot.Instance.Value != 0)
             {
                 zb18Text.text = "我已装备了一件盔甲";
                 
@@ -15,8 +15,8 @@ public class EquipDragonCopperArmor : MonoBehaviour
             else
             {
                 zb18Text.text = "装备了龙纹铜甲";
-                StatHolderD.Instance.Value = 7;
-                PlayerPrefs.SetInt("d03", StatHolderD.Instance.Value);
+                ArmorSlot.Instance.Value = 7;
+                PlayerPrefs.SetInt("d03", ArmorSlot.Instance.Value);
                 PlayerState.PlayerState2.e108 -= 1;
                 PlayerPrefs.SetInt("E108", PlayerState.PlayerState2.e108);
 

@@ -7,7 +7,7 @@ public class EquipDragonSachet : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e105 >= 1)
         {
-            if (StatHolderE.Instance.Value != 0)
+            if (AccessorySlot.Instance.Value != 0)
             {
                 zb15Text.text = "我已装备了一件香包";
                 
@@ -15,8 +15,8 @@ public class EquipDragonSachet : MonoBehaviour
             else
             {
                 zb15Text.text = "你装备了龙涎香包";
-                StatHolderE.Instance.Value = 2;
-                PlayerPrefs.SetInt("e03", StatHolderE.Instance.Value);
+                AccessorySlot.Instance.Value = 2;
+                PlayerPrefs.SetInt("e03", AccessorySlot.Instance.Value);
                 PlayerState.PlayerState2.e105 -= 1;
                 PlayerPrefs.SetInt("E105", PlayerState.PlayerState2.e105);
                 PlayerState.PlayerState2.Charm += 20;

@@ -7,7 +7,7 @@ public class EquipDragonStoneArmor : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e99 >= 1)
         {
-            if (StatHolderD.Instance.Value != 0)
+            if (ArmorSlot.Instance.Value != 0)
             {
                 zb9Text.text = "我已装备了一件盔甲";
                 
@@ -15,8 +15,8 @@ public class EquipDragonStoneArmor : MonoBehaviour
             else
             {
                 zb9Text.text = "装备了龙纹石甲";
-                StatHolderD.Instance.Value = 4;
-                PlayerPrefs.SetInt("d03", StatHolderD.Instance.Value);
+                ArmorSlot.Instance.Value = 4;
+                PlayerPrefs.SetInt("d03", ArmorSlot.Instance.Value);
                 PlayerState.PlayerState2.e99 -= 1;
                 PlayerPrefs.SetInt("E99", PlayerState.PlayerState2.e99);
 

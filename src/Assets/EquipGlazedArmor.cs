@@ -7,7 +7,7 @@ public class EquipGlazedArmor : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e106 >= 1)
         {
-            if (StatHolderD.Instance.Value != 0)
+            if (ArmorSlot.Instance.Value != 0)
             {
                 zb16Text.text = "我已装备了一件盔甲";
                 
@@ -15,8 +15,8 @@ public class EquipGlazedArmor : MonoBehaviour
             else
             {
                 zb16Text.text = "装备了琉璃甲";
-                StatHolderD.Instance.Value = 6;
-                PlayerPrefs.SetInt("d03", StatHolderD.Instance.Value);
+                ArmorSlot.Instance.Value = 6;
+                PlayerPrefs.SetInt("d03", ArmorSlot.Instance.Value);
                 PlayerState.PlayerState2.e106 -= 1;
                 PlayerPrefs.SetInt("E106", PlayerState.PlayerState2.e106);
 

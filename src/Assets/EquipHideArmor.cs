@@ -7,7 +7,7 @@ public class EquipHideArmor : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e97 >= 1)
         {
-            if (StatHolderD.Instance.Value != 0)
+            if (ArmorSlot.Instance.Value != 0)
             {
                 zb7Text.text = "我已装备了一件盔甲";
                 
@@ -15,8 +15,8 @@ public class EquipHideArmor : MonoBehaviour
             else
             {
                 zb7Text.text = "装备了兽皮甲";
-                StatHolderD.Instance.Value = 3;
-                PlayerPrefs.SetInt("d03", StatHolderD.Instance.Value);
+                ArmorSlot.Instance.Value = 3;
+                PlayerPrefs.SetInt("d03", ArmorSlot.Instance.Value);
                 PlayerState.PlayerState2.e97 -= 1;
                 PlayerPrefs.SetInt("E97", PlayerState.PlayerState2.e97);
 

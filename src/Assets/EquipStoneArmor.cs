@@ -7,7 +7,7 @@ public class EquipStoneArmor : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e96 >= 1)
         {
-            if (StatHolderD.Instance.Value != 0)
+            if (ArmorSlot.Instance.Value != 0)
             {
                 zb6Text.text = "我已装备了一件盔甲";
                 
@@ -15,8 +15,8 @@ public class EquipStoneArmor : MonoBehaviour
             else
             {
                 zb6Text.text = "装备了石甲";
-                StatHolderD.Instance.Value = 2;
-                PlayerPrefs.SetInt("d03", StatHolderD.Instance.Value);
+                ArmorSlot.Instance.Value = 2;
+                PlayerPrefs.SetInt("d03", ArmorSlot.Instance.Value);
                 PlayerState.PlayerState2.e96 -= 1;
                 PlayerPrefs.SetInt("E96", PlayerState.PlayerState2.e96);
 

@@ -7,7 +7,7 @@ public class EquipWoodenArmor : MonoBehaviour
     {
         if (PlayerState.PlayerState2.e95 >= 1)
         {
-            if (StatHolderD.Instance.Value != 0)
+            if (ArmorSlot.Instance.Value != 0)
             {
                 zb5Text.text = "我已装备了一件盔甲";
                 
@@ -15,8 +15,8 @@ public class EquipWoodenArmor : MonoBehaviour
             else
             {
                 zb5Text.text = "装备了木甲";
-                StatHolderD.Instance.Value = 1;
-                PlayerPrefs.SetInt("d03", StatHolderD.Instance.Value);
+                ArmorSlot.Instance.Value = 1;
+                PlayerPrefs.SetInt("d03", ArmorSlot.Instance.Value);
                 PlayerState.PlayerState2.e95 -= 1;
                 PlayerPrefs.SetInt("E95", PlayerState.PlayerState2.e95);
 

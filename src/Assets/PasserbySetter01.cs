@@ -6,6 +6,6 @@ public class PasserbySetter01 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("路人");
-        StatHolderR.Instance.Value = 1;
+        PasserbyHolder.Instance.Value = 1;
     }
 }

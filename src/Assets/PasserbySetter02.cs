@@ -6,6 +6,6 @@ public class PasserbySetter02 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("路人");
-        StatHolderR.Instance.Value = 2;
+        PasserbyHolder.Instance.Value = 2;
     }
 }

@@ -6,6 +6,6 @@ public class PasserbySetter03 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("路人");
-        StatHolderR.Instance.Value = 3;
+        PasserbyHolder.Instance.Value = 3;
     }
 }

@@ -5,34 +5,34 @@ public class RoadTravelButton : MonoBehaviour
 {
     public void OnClock() 
     {
-        if(StatHolderR.Instance.Value == 1){
+        if(PasserbyHolder.Instance.Value == 1){
             SceneManager.LoadScene("牧华路");
         }
-        else if(StatHolderR.Instance.Value == 2){
+        else if(PasserbyHolder.Instance.Value == 2){
             SceneManager.LoadScene("天江路");
         }
-        else if(StatHolderR.Instance.Value == 3){
+        else if(PasserbyHolder.Instance.Value == 3){
             SceneManager.LoadScene("天华路");
         }
-        else if(StatHolderR.Instance.Value == 4){
+        else if(PasserbyHolder.Instance.Value == 4){
             SceneManager.LoadScene("牧云路");
         }
-        else if(StatHolderR.Instance.Value == 5){
+        else if(PasserbyHolder.Instance.Value == 5){
             SceneManager.LoadScene("古承路");
         }
-        else if(StatHolderR.Instance.Value == 6){
+        else if(PasserbyHolder.Instance.Value == 6){
             SceneManager.LoadScene("福乐社区");
         }
-        else if(StatHolderR.Instance.Value == 7){
+        else if(PasserbyHolder.Instance.Value == 7){
             SceneManager.LoadScene("二仙桥");
         }
-        else if(StatHolderR.Instance.Value == 9){
+        else if(PasserbyHolder.Instance.Value == 9){
             SceneManager.LoadScene("车站");
         }
-        else if(StatHolderR.Instance.Value == 10){
+        else if(PasserbyHolder.Instance.Value == 10){
             SceneManager.LoadScene("天江广场");
         }
-        else if(StatHolderR.Instance.Value == 11){
+        else if(PasserbyHolder.Instance.Value == 11){
             SceneManager.LoadScene("野外");
         }   
     }

@@ -6,7 +6,7 @@ public class StatusSetter20 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 20;
+        StatusHolder.Instance.Value = 20;
     }
     
 }

@@ -6,6 +6,6 @@ public class StatusSetter21 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 21;
+        StatusHolder.Instance.Value = 21;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter22 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 22;
+        StatusHolder.Instance.Value = 22;
     }
 }

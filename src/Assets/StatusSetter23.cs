@@ -6,6 +6,6 @@ public class StatusSetter23 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 23;
+        StatusHolder.Instance.Value = 23;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter24 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 24;
+        StatusHolder.Instance.Value = 24;
     }
 }

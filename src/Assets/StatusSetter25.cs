@@ -6,6 +6,6 @@ public class StatusSetter25 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 25;
+        StatusHolder.Instance.Value = 25;
     }
 }

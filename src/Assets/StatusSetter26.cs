@@ -6,6 +6,6 @@ public class StatusSetter26 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 26;
+        StatusHolder.Instance.Value = 26;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter27 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 27;
+        StatusHolder.Instance.Value = 27;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter28 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 28;
+        StatusHolder.Instance.Value = 28;
     }
 }

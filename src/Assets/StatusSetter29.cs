@@ -6,6 +6,6 @@ public class StatusSetter29 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 29;
+        StatusHolder.Instance.Value = 29;
     }
 }

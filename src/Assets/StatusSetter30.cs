@@ -6,6 +6,6 @@ public class StatusSetter30 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 30;
+        StatusHolder.Instance.Value = 30;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter31 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 31;
+        StatusHolder.Instance.Value = 31;
     }
 }

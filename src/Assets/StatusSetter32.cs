@@ -6,6 +6,6 @@ public class StatusSetter32 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 32;
+        StatusHolder.Instance.Value = 32;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter33 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 33;
+        StatusHolder.Instance.Value = 33;
     }
 }

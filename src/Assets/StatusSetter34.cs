@@ -6,6 +6,6 @@ public class StatusSetter34 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 34;
+        StatusHolder.Instance.Value = 34;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter35 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 35;
+        StatusHolder.Instance.Value = 35;
     }
 }

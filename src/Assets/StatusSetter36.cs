@@ -6,6 +6,6 @@ public class StatusSetter36 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 36;
+        StatusHolder.Instance.Value = 36;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter37 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 37;
+        StatusHolder.Instance.Value = 37;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter38 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 38;
+        StatusHolder.Instance.Value = 38;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter39 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 39;
+        StatusHolder.Instance.Value = 39;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter40 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 40;
+        StatusHolder.Instance.Value = 40;
     }
 }

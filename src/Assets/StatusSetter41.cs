@@ -6,6 +6,6 @@ public class StatusSetter41 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 41;
+        StatusHolder.Instance.Value = 41;
     }
 }

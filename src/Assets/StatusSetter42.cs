@@ -6,6 +6,6 @@ public class StatusSetter42 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 42;
+        StatusHolder.Instance.Value = 42;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter43 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 43;
+        StatusHolder.Instance.Value = 43;
     }
 }

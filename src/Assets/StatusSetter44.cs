@@ -6,6 +6,6 @@ public class StatusSetter44 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 44;
+        StatusHolder.Instance.Value = 44;
     }
 }

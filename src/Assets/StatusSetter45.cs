@@ -6,6 +6,6 @@ public class StatusSetter45 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 45;
+        StatusHolder.Instance.Value = 45;
     }
 }

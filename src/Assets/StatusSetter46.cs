@@ -6,6 +6,6 @@ public class StatusSetter46 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 46;
+        StatusHolder.Instance.Value = 46;
     }
 }

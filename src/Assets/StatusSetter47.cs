@@ -6,6 +6,6 @@ public class StatusSetter47 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 47;
+        StatusHolder.Instance.Value = 47;
     }
 }

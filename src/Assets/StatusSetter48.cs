@@ -6,6 +6,6 @@ public class StatusSetter48 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 48;
+        StatusHolder.Instance.Value = 48;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter49 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 49;
+        StatusHolder.Instance.Value = 49;
     }
 }

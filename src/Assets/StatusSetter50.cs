@@ -6,6 +6,6 @@ public class StatusSetter50 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 50;
+        StatusHolder.Instance.Value = 50;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter51 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 51;
+        StatusHolder.Instance.Value = 51;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter52 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 52;
+        StatusHolder.Instance.Value = 52;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter53 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 53;
+        StatusHolder.Instance.Value = 53;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter54 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 54;
+        StatusHolder.Instance.Value = 54;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter55 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 55;
+        StatusHolder.Instance.Value = 55;
     }
 }

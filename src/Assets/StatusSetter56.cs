@@ -6,6 +6,6 @@ public class StatusSetter56 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 56;
+        StatusHolder.Instance.Value = 56;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter57 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 57;
+        StatusHolder.Instance.Value = 57;
     }
 }

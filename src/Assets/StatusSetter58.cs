@@ -6,6 +6,6 @@ public class StatusSetter58 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 58;
+        StatusHolder.Instance.Value = 58;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter59 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 59;
+        StatusHolder.Instance.Value = 59;
     }
 }

@@ -6,6 +6,6 @@ public class StatusSetter60 : MonoBehaviour
     public void OnClock() 
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 60;
+        StatusHolder.Instance.Value = 60;
     }
 }

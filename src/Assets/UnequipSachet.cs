@@ -5,19 +5,19 @@ public class UnequipSachet : MonoBehaviour
     public Text xie3Text;
     public void OnClock()
     {
-        if (StatHolderE.Instance.Value == 1)
+        if (AccessorySlot.Instance.Value == 1)
         {
             xie3Text.text = "卸下了檀香包";
             PlayerState.PlayerState2.Charm -= 10;
             PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        else if (StatHolderE.Instance.Value == 2)
+        else if (AccessorySlot.Instance.Value == 2)
         {
             xie3Text.text = "卸下了龙涎香包";
             PlayerState.PlayerState2.Charm -= 20;
             PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
         }
-        StatHolderE.Instance.Value = 0;
-        PlayerPrefs.SetInt("e03", StatHolderE.Instance.Value);
+        AccessorySlot.Instance.Value = 0;
+        PlayerPrefs.SetInt("e03", AccessorySlot.Instance.Value);
     }
 }

@@ -8,7 +8,7 @@ public class EducationButton : MonoBehaviour
     public void OnClock()
     {
         EducationRoll = Random.Range(1, 101);
-        if (StatHolderF.Instance.Value == 1)
+        if (PoliceFlag.Instance.Value == 1)
         {
             if (EducationRoll <= 20)
             {
@@ -19,8 +19,8 @@ public class EducationButton : MonoBehaviour
                 ResultText.text += "\n接受教育成功,你可以离开了 \n攻击力-3";
                 PlayerState.PlayerState2.Attack -= 3;
                 PlayerPrefs.SetInt("g", PlayerState.PlayerState2.Attack);
-                StatHolderF.Instance.Value = 0;
-                PlayerPrefs.SetInt("f03", StatHolderF.Instance.Value);
+                PoliceFlag.Instance.Value = 0;
+                PlayerPrefs.SetInt("f03", PoliceFlag.Instance.Value);
             }
             else if (EducationRoll <= 100)
             {

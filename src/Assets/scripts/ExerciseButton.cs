@@ -8,7 +8,7 @@ public class ExerciseButton : MonoBehaviour
     public void OnClock()
     {
         ExerciseRoll = Random.Range(1, 101);
-        if(StatHolderY.Instance.Value <= 3)
+        if(TrainingCounter.Instance.Value <= 3)
         {
             if (PlayerState.PlayerState2.T >= 15 && PlayerState.PlayerState2.Hunger >= 10)
             {
@@ -36,8 +36,8 @@ public class ExerciseButton : MonoBehaviour
                 {
                     xiaotext.text += "\n体力-15 饥饿-10\n并没有什么效果";
                 }
-                StatHolderY.Instance.Value++;
-                PlayerPrefs.SetInt("y03",StatHolderY.Instance.Value);
+                TrainingCounter.Instance.Value++;
+                PlayerPrefs.SetInt("y03",TrainingCounter.Instance.Value);
             }
             else
             { xiaotext.text += "\n体力或饥饿不足";}

@@ -6,7 +6,7 @@ public class LeaveEducationButton : MonoBehaviour
     public Text ResultText;
     public void OnClock()
     {
-        if (StatHolderF.Instance.Value == 1)
+        if (PoliceFlag.Instance.Value == 1)
         {
             ResultText.text += "\n接受教育后才能离开";
         }

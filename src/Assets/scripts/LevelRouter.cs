@@ -5,125 +5,125 @@ public class LevelRouter : MonoBehaviour
 {
     public void OnClock()
     {
-        if (StatHolderN.Instance.Value == 1)
+        if (StatusHolder.Instance.Value == 1)
             SceneManager.LoadScene("牧华路");
-        else if (StatHolderN.Instance.Value == 2)
+        else if (StatusHolder.Instance.Value == 2)
             SceneManager.LoadScene("天江路");
-        else if (StatHolderN.Instance.Value == 3)
+        else if (StatusHolder.Instance.Value == 3)
             SceneManager.LoadScene("天华路");
-        else if (StatHolderN.Instance.Value == 4)
+        else if (StatusHolder.Instance.Value == 4)
             SceneManager.LoadScene("牧云路");
-        else if (StatHolderN.Instance.Value == 5)
+        else if (StatusHolder.Instance.Value == 5)
             SceneManager.LoadScene("古承路");
-        else if (StatHolderN.Instance.Value == 6)
+        else if (StatusHolder.Instance.Value == 6)
             SceneManager.LoadScene("福乐社区");
-        else if (StatHolderN.Instance.Value == 7)
+        else if (StatusHolder.Instance.Value == 7)
             SceneManager.LoadScene("二仙桥");
-        else if (StatHolderN.Instance.Value == 8)
+        else if (StatusHolder.Instance.Value == 8)
             SceneManager.LoadScene("黄龙古镇");
-        else if (StatHolderN.Instance.Value == 9)
+        else if (StatusHolder.Instance.Value == 9)
             SceneManager.LoadScene("车站");
-        else if (StatHolderN.Instance.Value == 10)
+        else if (StatusHolder.Instance.Value == 10)
             SceneManager.LoadScene("家");
-        else if (StatHolderN.Instance.Value == 11)
+        else if (StatusHolder.Instance.Value == 11)
             SceneManager.LoadScene("乐华超市");
-        else if (StatHolderN.Instance.Value == 12)
+        else if (StatusHolder.Instance.Value == 12)
             SceneManager.LoadScene("光头饭店");
-        else if (StatHolderN.Instance.Value == 13)
+        else if (StatusHolder.Instance.Value == 13)
             SceneManager.LoadScene("源新书店");
-        else if (StatHolderN.Instance.Value == 14)
+        else if (StatusHolder.Instance.Value == 14)
             SceneManager.LoadScene("牧云市集");
-        else if (StatHolderN.Instance.Value == 15)
+        else if (StatusHolder.Instance.Value == 15)
             SceneManager.LoadScene("飞机场");
-        else if (StatHolderN.Instance.Value == 16)
+        else if (StatusHolder.Instance.Value == 16)
             SceneManager.LoadScene("警察局");
-        else if (StatHolderN.Instance.Value == 17)
+        else if (StatusHolder.Instance.Value == 17)
             SceneManager.LoadScene("华新医院");
-        else if (StatHolderN.Instance.Value == 18)
+        else if (StatusHolder.Instance.Value == 18)
             SceneManager.LoadScene("江华别墅");
-        else if (StatHolderN.Instance.Value == 19)
+        else if (StatusHolder.Instance.Value == 19)
             SceneManager.LoadScene("古阁");
-        else if (StatHolderN.Instance.Value == 20)
+        else if (StatusHolder.Instance.Value == 20)
             SceneManager.LoadScene("古美珠宝");
-        else if (StatHolderN.Instance.Value == 21)
+        else if (StatusHolder.Instance.Value == 21)
             SceneManager.LoadScene("古承小区");
-        else if (StatHolderN.Instance.Value == 22)
+        else if (StatusHolder.Instance.Value == 22)
             SceneManager.LoadScene("华云建设");
-        else if (StatHolderN.Instance.Value == 23)
+        else if (StatusHolder.Instance.Value == 23)
             SceneManager.LoadScene("云都大厦");
-        else if (StatHolderN.Instance.Value == 24)
+        else if (StatusHolder.Instance.Value == 24)
             SceneManager.LoadScene("天江广场");
-        else if (StatHolderN.Instance.Value == 25)
+        else if (StatusHolder.Instance.Value == 25)
             SceneManager.LoadScene("橙华大学");
-        else if (StatHolderN.Instance.Value == 26)
+        else if (StatusHolder.Instance.Value == 26)
             SceneManager.LoadScene("天江车店");
-        else if (StatHolderN.Instance.Value == 27)
+        else if (StatusHolder.Instance.Value == 27)
             SceneManager.LoadScene("体育馆");
-        else if (StatHolderN.Instance.Value == 28)
+        else if (StatusHolder.Instance.Value == 28)
             SceneManager.LoadScene("福乐彩票站");
-        else if (StatHolderN.Instance.Value == 29)
+        else if (StatusHolder.Instance.Value == 29)
             SceneManager.LoadScene("黑市");
-        else if (StatHolderN.Instance.Value == 30)
+        else if (StatusHolder.Instance.Value == 30)
             SceneManager.LoadScene("野外");
-        else if (StatHolderN.Instance.Value == 31)
+        else if (StatusHolder.Instance.Value == 31)
             SceneManager.LoadScene("黄龙山");
-        else if (StatHolderN.Instance.Value == 32)
+        else if (StatusHolder.Instance.Value == 32)
             SceneManager.LoadScene("古龙洞");
-        else if (StatHolderN.Instance.Value == 33)
+        else if (StatusHolder.Instance.Value == 33)
             SceneManager.LoadScene("居民家");
-        else if (StatHolderN.Instance.Value == 34)
+        else if (StatusHolder.Instance.Value == 34)
             SceneManager.LoadScene("s18");
-        else if (StatHolderN.Instance.Value == 35)
+        else if (StatusHolder.Instance.Value == 35)
             SceneManager.LoadScene("s81");
-        else if (StatHolderN.Instance.Value == 36)
+        else if (StatusHolder.Instance.Value == 36)
             SceneManager.LoadScene("垃圾站");
-        else if (StatHolderN.Instance.Value == 37)
+        else if (StatusHolder.Instance.Value == 37)
             SceneManager.LoadScene("阳台");
-        else if (StatHolderN.Instance.Value == 38)
+        else if (StatusHolder.Instance.Value == 38)
             SceneManager.LoadScene("卧室");
-        else if (StatHolderN.Instance.Value == 39)
+        else if (StatusHolder.Instance.Value == 39)
             SceneManager.LoadScene("书房");
-        else if (StatHolderN.Instance.Value == 40)
+        else if (StatusHolder.Instance.Value == 40)
             SceneManager.LoadScene("厨房");
-        else if (StatHolderN.Instance.Value == 41)
+        else if (StatusHolder.Instance.Value == 41)
             SceneManager.LoadScene("遗迹");
-        else if (StatHolderN.Instance.Value == 42)
+        else if (StatusHolder.Instance.Value == 42)
             SceneManager.LoadScene("古灵山");
-        else if (StatHolderN.Instance.Value == 43)
+        else if (StatusHolder.Instance.Value == 43)
             SceneManager.LoadScene("千树山");
-        else if (StatHolderN.Instance.Value == 44)
+        else if (StatusHolder.Instance.Value == 44)
             SceneManager.LoadScene("南山");
-        else if (StatHolderN.Instance.Value == 45)
+        else if (StatusHolder.Instance.Value == 45)
             SceneManager.LoadScene("游客");
-        else if (StatHolderN.Instance.Value == 46)
+        else if (StatusHolder.Instance.Value == 46)
             SceneManager.LoadScene("花园村");
-        else if (StatHolderN.Instance.Value == 47)
+        else if (StatusHolder.Instance.Value == 47)
             SceneManager.LoadScene("11");
-        else if (StatHolderN.Instance.Value == 48)
+        else if (StatusHolder.Instance.Value == 48)
             SceneManager.LoadScene("50");
-        else if (StatHolderN.Instance.Value == 49)
+        else if (StatusHolder.Instance.Value == 49)
             SceneManager.LoadScene("垃圾桶");
-        else if (StatHolderN.Instance.Value == 50)
+        else if (StatusHolder.Instance.Value == 50)
             SceneManager.LoadScene("路人");
-        else if (StatHolderN.Instance.Value == 51)
+        else if (StatusHolder.Instance.Value == 51)
             SceneManager.LoadScene("千年古墓");
-        else if (StatHolderN.Instance.Value == 52)
+        else if (StatusHolder.Instance.Value == 52)
             SceneManager.LoadScene("熊");
-        else if (StatHolderN.Instance.Value == 53)
+        else if (StatusHolder.Instance.Value == 53)
             SceneManager.LoadScene("狼");
-        else if (StatHolderN.Instance.Value == 54)
+        else if (StatusHolder.Instance.Value == 54)
             SceneManager.LoadScene("虎");
-        else if (StatHolderN.Instance.Value == 55)
+        else if (StatusHolder.Instance.Value == 55)
             SceneManager.LoadScene("蛇");
-        else if (StatHolderN.Instance.Value == 56)
+        else if (StatusHolder.Instance.Value == 56)
             SceneManager.LoadScene("遗迹深处");
-        else if (StatHolderN.Instance.Value == 57)
+        else if (StatusHolder.Instance.Value == 57)
             SceneManager.LoadScene("警察");
-        else if (StatHolderN.Instance.Value == 58)
+        else if (StatusHolder.Instance.Value == 58)
             SceneManager.LoadScene("僵尸");
-        else if (StatHolderN.Instance.Value == 59)
+        else if (StatusHolder.Instance.Value == 59)
             SceneManager.LoadScene("古怪的阴影");
-        else if (StatHolderN.Instance.Value == 60)
+        else if (StatusHolder.Instance.Value == 60)
             SceneManager.LoadScene("阴毒蝎");
     }
 }
@@ -132,7 +132,7 @@ public class SkillStage01 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 1;
+        StatusHolder.Instance.Value = 1;
     }
 }
 public class SkillStage02 : MonoBehaviour
@@ -140,7 +140,7 @@ public class SkillStage02 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 2;
+        StatusHolder.Instance.Value = 2;
     }
 }
 public class SkillStage03 : MonoBehaviour
@@ -148,7 +148,7 @@ public class SkillStage03 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 3;
+        StatusHolder.Instance.Value = 3;
     }
 }
 public class SkillStage04 : MonoBehaviour
@@ -156,7 +156,7 @@ public class SkillStage04 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 4;
+        StatusHolder.Instance.Value = 4;
     }
 }
 public class SkillStage05 : MonoBehaviour
@@ -164,7 +164,7 @@ public class SkillStage05 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 5;
+        StatusHolder.Instance.Value = 5;
     }
 }
 public class SkillStage06 : MonoBehaviour
@@ -172,7 +172,7 @@ public class SkillStage06 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 6;
+        StatusHolder.Instance.Value = 6;
     }
 }
 public class SkillStage07 : MonoBehaviour
@@ -180,7 +180,7 @@ public class SkillStage07 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 7;
+        StatusHolder.Instance.Value = 7;
     }
 }
 public class SkillStage08 : MonoBehaviour
@@ -188,7 +188,7 @@ public class SkillStage08 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 8;
+        StatusHolder.Instance.Value = 8;
     }
 }
 public class SkillStage09 : MonoBehaviour
@@ -196,7 +196,7 @@ public class SkillStage09 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 9;
+        StatusHolder.Instance.Value = 9;
     }
 }
 public class SkillStage10 : MonoBehaviour
@@ -204,7 +204,7 @@ public class SkillStage10 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 10;
+        StatusHolder.Instance.Value = 10;
     }
 }
 public class SkillStage11 : MonoBehaviour
@@ -212,7 +212,7 @@ public class SkillStage11 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 11;
+        StatusHolder.Instance.Value = 11;
     }
 }
 public class SkillStage12 : MonoBehaviour
@@ -220,7 +220,7 @@ public class SkillStage12 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 12;
+        StatusHolder.Instance.Value = 12;
     }
 }
 public class SkillStage13 : MonoBehaviour
@@ -228,7 +228,7 @@ public class SkillStage13 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 13;
+        StatusHolder.Instance.Value = 13;
     }
 }
 public class SkillStage14 : MonoBehaviour
@@ -236,7 +236,7 @@ public class SkillStage14 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 14;
+        StatusHolder.Instance.Value = 14;
     }
 }
 public class SkillStage15 : MonoBehaviour
@@ -244,7 +244,7 @@ public class SkillStage15 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 15;
+        StatusHolder.Instance.Value = 15;
     }
 }
 public class SkillStage16 : MonoBehaviour
@@ -252,7 +252,7 @@ public class SkillStage16 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 16;
+        StatusHolder.Instance.Value = 16;
     }
 }
 public class SkillStage17 : MonoBehaviour
@@ -260,7 +260,7 @@ public class SkillStage17 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 17;
+        StatusHolder.Instance.Value = 17;
     }
 }
 public class SkillStage18 : MonoBehaviour
@@ -268,7 +268,7 @@ public class SkillStage18 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 18;
+        StatusHolder.Instance.Value = 18;
     }
 }
 public class SkillStage19 : MonoBehaviour
@@ -276,7 +276,7 @@ public class SkillStage19 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 19;
+        StatusHolder.Instance.Value = 19;
     }
 }
 public class SkillStage20 : MonoBehaviour
@@ -284,7 +284,7 @@ public class SkillStage20 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 20;
+        StatusHolder.Instance.Value = 20;
     }
 }
 public class SkillStage21 : MonoBehaviour
@@ -292,7 +292,7 @@ public class SkillStage21 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 21;
+        StatusHolder.Instance.Value = 21;
     }
 }
 public class SkillStage22 : MonoBehaviour
@@ -300,7 +300,7 @@ public class SkillStage22 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 22;
+        StatusHolder.Instance.Value = 22;
     }
 }
 public class SkillStage23 : MonoBehaviour
@@ -308,7 +308,7 @@ public class SkillStage23 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 23;
+        StatusHolder.Instance.Value = 23;
     }
 }
 public class SkillStage24 : MonoBehaviour
@@ -316,7 +316,7 @@ public class SkillStage24 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 24;
+        StatusHolder.Instance.Value = 24;
     }
 }
 public class SkillStage25 : MonoBehaviour
@@ -324,7 +324,7 @@ public class SkillStage25 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 25;
+        StatusHolder.Instance.Value = 25;
     }
 }
 public class SkillStage26 : MonoBehaviour
@@ -332,7 +332,7 @@ public class SkillStage26 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 26;
+        StatusHolder.Instance.Value = 26;
     }
 }
 public class SkillStage27 : MonoBehaviour
@@ -340,7 +340,7 @@ public class SkillStage27 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 27;
+        StatusHolder.Instance.Value = 27;
     }
 }
 public class SkillStage28 : MonoBehaviour
@@ -348,7 +348,7 @@ public class SkillStage28 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 28;
+        StatusHolder.Instance.Value = 28;
     }
 }
 public class SkillStage29 : MonoBehaviour
@@ -356,7 +356,7 @@ public class SkillStage29 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 29;
+        StatusHolder.Instance.Value = 29;
     }
 }
 public class SkillStage30 : MonoBehaviour
@@ -364,7 +364,7 @@ public class SkillStage30 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 30;
+        StatusHolder.Instance.Value = 30;
     }
 }
 public class SkillStage31 : MonoBehaviour
@@ -372,7 +372,7 @@ public class SkillStage31 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 31;
+        StatusHolder.Instance.Value = 31;
     }
 }
 public class SkillStage32 : MonoBehaviour
@@ -380,7 +380,7 @@ public class SkillStage32 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 32;
+        StatusHolder.Instance.Value = 32;
     }
 }
 public class SkillStage33 : MonoBehaviour
@@ -388,7 +388,7 @@ public class SkillStage33 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 33;
+        StatusHolder.Instance.Value = 33;
     }
 }
 public class SkillStage34 : MonoBehaviour
@@ -396,7 +396,7 @@ public class SkillStage34 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 34;
+        StatusHolder.Instance.Value = 34;
     }
 }
 public class SkillStage35 : MonoBehaviour
@@ -404,7 +404,7 @@ public class SkillStage35 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 35;
+        StatusHolder.Instance.Value = 35;
     }
 }
 public class SkillStage36 : MonoBehaviour
@@ -412,7 +412,7 @@ public class SkillStage36 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 36;
+        StatusHolder.Instance.Value = 36;
     }
 }
 public class SkillStage37 : MonoBehaviour
@@ -420,7 +420,7 @@ public class SkillStage37 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 37;
+        StatusHolder.Instance.Value = 37;
     }
 }
 public class SkillStage38 : MonoBehaviour
@@ -428,7 +428,7 @@ public class SkillStage38 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 38;
+        StatusHolder.Instance.Value = 38;
     }
 }
 public class SkillStage39 : MonoBehaviour
@@ -436,7 +436,7 @@ public class SkillStage39 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 39;
+        StatusHolder.Instance.Value = 39;
     }
 }
 public class SkillStage40 : MonoBehaviour
@@ -444,7 +444,7 @@ public class SkillStage40 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 40;
+        StatusHolder.Instance.Value = 40;
     }
 }
 public class SkillStage41 : MonoBehaviour
@@ -452,7 +452,7 @@ public class SkillStage41 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 41;
+        StatusHolder.Instance.Value = 41;
     }
 }
 public class SkillStage42 : MonoBehaviour
@@ -460,7 +460,7 @@ public class SkillStage42 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 42;
+        StatusHolder.Instance.Value = 42;
     }
 }
 public class SkillStage43 : MonoBehaviour
@@ -468,7 +468,7 @@ public class SkillStage43 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 43;
+        StatusHolder.Instance.Value = 43;
     }
 }
 public class SkillStage44 : MonoBehaviour
@@ -476,7 +476,7 @@ public class SkillStage44 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 44;
+        StatusHolder.Instance.Value = 44;
     }
 }
 public class SkillStage45 : MonoBehaviour
@@ -484,7 +484,7 @@ public class SkillStage45 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 45;
+        StatusHolder.Instance.Value = 45;
     }
 }
 public class SkillStage46 : MonoBehaviour
@@ -492,7 +492,7 @@ public class SkillStage46 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 46;
+        StatusHolder.Instance.Value = 46;
     }
 }
 public class SkillStage47 : MonoBehaviour
@@ -500,7 +500,7 @@ public class SkillStage47 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 47;
+        StatusHolder.Instance.Value = 47;
     }
 }
 public class SkillStage48 : MonoBehaviour
@@ -508,7 +508,7 @@ public class SkillStage48 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 48;
+        StatusHolder.Instance.Value = 48;
     }
 }
 public class SkillStage49 : MonoBehaviour
@@ -516,7 +516,7 @@ public class SkillStage49 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 49;
+        StatusHolder.Instance.Value = 49;
     }
 }
 public class SkillStage50 : MonoBehaviour
@@ -524,7 +524,7 @@ public class SkillStage50 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 50;
+        StatusHolder.Instance.Value = 50;
     }
 }
 public class SkillStage51 : MonoBehaviour
@@ -532,7 +532,7 @@ public class SkillStage51 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 51;
+        StatusHolder.Instance.Value = 51;
     }
 }
 public class SkillStage52 : MonoBehaviour
@@ -540,7 +540,7 @@ public class SkillStage52 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 52;
+        StatusHolder.Instance.Value = 52;
     }
 }
 public class SkillStage53 : MonoBehaviour
@@ -548,7 +548,7 @@ public class SkillStage53 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 53;
+        StatusHolder.Instance.Value = 53;
     }
 }
 public class SkillStage54 : MonoBehaviour
@@ -556,7 +556,7 @@ public class SkillStage54 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 54;
+        StatusHolder.Instance.Value = 54;
     }
 }
 public class SkillStage55 : MonoBehaviour
@@ -564,7 +564,7 @@ public class SkillStage55 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 55;
+        StatusHolder.Instance.Value = 55;
     }
 }
 public class SkillStage56 : MonoBehaviour
@@ -572,7 +572,7 @@ public class SkillStage56 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 56;
+        StatusHolder.Instance.Value = 56;
     }
 }
 public class SkillStage57 : MonoBehaviour
@@ -580,7 +580,7 @@ public class SkillStage57 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 57;
+        StatusHolder.Instance.Value = 57;
     }
 }
 public class SkillStage58 : MonoBehaviour
@@ -588,7 +588,7 @@ public class SkillStage58 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 58;
+        StatusHolder.Instance.Value = 58;
     }
 }
 public class SkillStage59 : MonoBehaviour
@@ -596,7 +596,7 @@ public class SkillStage59 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 59;
+        StatusHolder.Instance.Value = 59;
     }
 }
 public class SkillStage60 : MonoBehaviour
@@ -604,7 +604,7 @@ public class SkillStage60 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("技能");
-        StatHolderN.Instance.Value = 60;
+        StatusHolder.Instance.Value = 60;
     }
 }
 
@@ -612,125 +612,125 @@ public class SecondaryLevelRouter : MonoBehaviour
 {
     public void OnClock()
     {
-        if (StatHolderN.Instance.Value == 1)
+        if (StatusHolder.Instance.Value == 1)
             SceneManager.LoadScene("牧华路");
-        else if (StatHolderN.Instance.Value == 2)
+        else if (StatusHolder.Instance.Value == 2)
             SceneManager.LoadScene("天江路");
-        else if (StatHolderN.Instance.Value == 3)
+        else if (StatusHolder.Instance.Value == 3)
             SceneManager.LoadScene("天华路");
-        else if (StatHolderN.Instance.Value == 4)
+        else if (StatusHolder.Instance.Value == 4)
             SceneManager.LoadScene("牧云路");
-        else if (StatHolderN.Instance.Value == 5)
+        else if (StatusHolder.Instance.Value == 5)
             SceneManager.LoadScene("古承路");
-        else if (StatHolderN.Instance.Value == 6)
+        else if (StatusHolder.Instance.Value == 6)
             SceneManager.LoadScene("福乐社区");
-        else if (StatHolderN.Instance.Value == 7)
+        else if (StatusHolder.Instance.Value == 7)
             SceneManager.LoadScene("二仙桥");
-        else if (StatHolderN.Instance.Value == 8)
+        else if (StatusHolder.Instance.Value == 8)
             SceneManager.LoadScene("黄龙古镇");
-        else if (StatHolderN.Instance.Value == 9)
+        else if (StatusHolder.Instance.Value == 9)
             SceneManager.LoadScene("车站");
-        else if (StatHolderN.Instance.Value == 10)
+        else if (StatusHolder.Instance.Value == 10)
             SceneManager.LoadScene("家");
-        else if (StatHolderN.Instance.Value == 11)
+        else if (StatusHolder.Instance.Value == 11)
             SceneManager.LoadScene("乐华超市");
-        else if (StatHolderN.Instance.Value == 12)
+        else if (StatusHolder.Instance.Value == 12)
             SceneManager.LoadScene("光头饭店");
-        else if (StatHolderN.Instance.Value == 13)
+        else if (StatusHolder.Instance.Value == 13)
             SceneManager.LoadScene("源新书店");
-        else if (StatHolderN.Instance.Value == 14)
+        else if (StatusHolder.Instance.Value == 14)
             SceneManager.LoadScene("牧云市集");
-        else if (StatHolderN.Instance.Value == 15)
+        else if (StatusHolder.Instance.Value == 15)
             SceneManager.LoadScene("飞机场");
-        else if (StatHolderN.Instance.Value == 16)
+        else if (StatusHolder.Instance.Value == 16)
             SceneManager.LoadScene("警察局");
-        else if (StatHolderN.Instance.Value == 17)
+        else if (StatusHolder.Instance.Value == 17)
             SceneManager.LoadScene("华新医院");
-        else if (StatHolderN.Instance.Value == 18)
+        else if (StatusHolder.Instance.Value == 18)
             SceneManager.LoadScene("江华别墅");
-        else if (StatHolderN.Instance.Value == 19)
+        else if (StatusHolder.Instance.Value == 19)
             SceneManager.LoadScene("古阁");
-        else if (StatHolderN.Instance.Value == 20)
+        else if (StatusHolder.Instance.Value == 20)
             SceneManager.LoadScene("古美珠宝");
-        else if (StatHolderN.Instance.Value == 21)
+        else if (StatusHolder.Instance.Value == 21)
             SceneManager.LoadScene("古承小区");
-        else if (StatHolderN.Instance.Value == 22)
+        else if (StatusHolder.Instance.Value == 22)
             SceneManager.LoadScene("华云建设");
-        else if (StatHolderN.Instance.Value == 23)
+        else if (StatusHolder.Instance.Value == 23)
             SceneManager.LoadScene("云都大厦");
-        else if (StatHolderN.Instance.Value == 24)
+        else if (StatusHolder.Instance.Value == 24)
             SceneManager.LoadScene("天江广场");
-        else if (StatHolderN.Instance.Value == 25)
+        else if (StatusHolder.Instance.Value == 25)
             SceneManager.LoadScene("橙华大学");
-        else if (StatHolderN.Instance.Value == 26)
+        else if (StatusHolder.Instance.Value == 26)
             SceneManager.LoadScene("天江车店");
-        else if (StatHolderN.Instance.Value == 27)
+        else if (StatusHolder.Instance.Value == 27)
             SceneManager.LoadScene("体育馆");
-        else if (StatHolderN.Instance.Value == 28)
+        else if (StatusHolder.Instance.Value == 28)
             SceneManager.LoadScene("福乐彩票站");
-        else if (StatHolderN.Instance.Value == 29)
+        else if (StatusHolder.Instance.Value == 29)
             SceneManager.LoadScene("黑市");
-        else if (StatHolderN.Instance.Value == 30)
+        else if (StatusHolder.Instance.Value == 30)
             SceneManager.LoadScene("野外");
-        else if (StatHolderN.Instance.Value == 31)
+        else if (StatusHolder.Instance.Value == 31)
             SceneManager.LoadScene("黄龙山");
-        else if (StatHolderN.Instance.Value == 32)
+        else if (StatusHolder.Instance.Value == 32)
             SceneManager.LoadScene("古龙洞");
-        else if (StatHolderN.Instance.Value == 33)
+        else if (StatusHolder.Instance.Value == 33)
             SceneManager.LoadScene("居民家");
-        else if (StatHolderN.Instance.Value == 34)
+        else if (StatusHolder.Instance.Value == 34)
             SceneManager.LoadScene("s18");
-        else if (StatHolderN.Instance.Value == 35)
+        else if (StatusHolder.Instance.Value == 35)
             SceneManager.LoadScene("s81");
-        else if (StatHolderN.Instance.Value == 36)
+        else if (StatusHolder.Instance.Value == 36)
             SceneManager.LoadScene("垃圾站");
-        else if (StatHolderN.Instance.Value == 37)
+        else if (StatusHolder.Instance.Value == 37)
             SceneManager.LoadScene("阳台");
-        else if (StatHolderN.Instance.Value == 38)
+        else if (StatusHolder.Instance.Value == 38)
             SceneManager.LoadScene("卧室");
-        else if (StatHolderN.Instance.Value == 39)
+        else if (StatusHolder.Instance.Value == 39)
             SceneManager.LoadScene("书房");
-        else if (StatHolderN.Instance.Value == 40)
+        else if (StatusHolder.Instance.Value == 40)
             SceneManager.LoadScene("厨房");
-        else if (StatHolderN.Instance.Value == 41)
+        else if (StatusHolder.Instance.Value == 41)
             SceneManager.LoadScene("遗迹");
-        else if (StatHolderN.Instance.Value == 42)
+        else if (StatusHolder.Instance.Value == 42)
             SceneManager.LoadScene("古灵山");
-        else if (StatHolderN.Instance.Value == 43)
+        else if (StatusHolder.Instance.Value == 43)
             SceneManager.LoadScene("千树山");
-        else if (StatHolderN.Instance.Value == 44)
+        else if (StatusHolder.Instance.Value == 44)
             SceneManager.LoadScene("南山");
-        else if (StatHolderN.Instance.Value == 45)
+        else if (StatusHolder.Instance.Value == 45)
             SceneManager.LoadScene("游客");
-        else if (StatHolderN.Instance.Value == 46)
+        else if (StatusHolder.Instance.Value == 46)
             SceneManager.LoadScene("花园村");
-        else if (StatHolderN.Instance.Value == 47)
+        else if (StatusHolder.Instance.Value == 47)
             SceneManager.LoadScene("11");
-        else if (StatHolderN.Instance.Value == 48)
+        else if (StatusHolder.Instance.Value == 48)
             SceneManager.LoadScene("50");
-        else if (StatHolderN.Instance.Value == 49)
+        else if (StatusHolder.Instance.Value == 49)
             SceneManager.LoadScene("垃圾桶");
-        else if (StatHolderN.Instance.Value == 50)
+        else if (StatusHolder.Instance.Value == 50)
             SceneManager.LoadScene("路人");
-        else if (StatHolderN.Instance.Value == 51)
+        else if (StatusHolder.Instance.Value == 51)
             SceneManager.LoadScene("千年古墓");
-        else if (StatHolderN.Instance.Value == 52)
+        else if (StatusHolder.Instance.Value == 52)
             SceneManager.LoadScene("熊");
-        else if (StatHolderN.Instance.Value == 53)
+        else if (StatusHolder.Instance.Value == 53)
             SceneManager.LoadScene("狼");
-        else if (StatHolderN.Instance.Value == 54)
+        else if (StatusHolder.Instance.Value == 54)
             SceneManager.LoadScene("虎");
-        else if (StatHolderN.Instance.Value == 55)
+        else if (StatusHolder.Instance.Value == 55)
             SceneManager.LoadScene("蛇");
-        else if (StatHolderN.Instance.Value == 56)
+        else if (StatusHolder.Instance.Value == 56)
             SceneManager.LoadScene("遗迹深处");
-        else if (StatHolderN.Instance.Value == 57)
+        else if (StatusHolder.Instance.Value == 57)
             SceneManager.LoadScene("警察");
-        else if (StatHolderN.Instance.Value == 58)
+        else if (StatusHolder.Instance.Value == 58)
             SceneManager.LoadScene("僵尸");
-        else if (StatHolderN.Instance.Value == 59)
+        else if (StatusHolder.Instance.Value == 59)
             SceneManager.LoadScene("古怪的阴影");
-        else if (StatHolderN.Instance.Value == 60)
+        else if (StatusHolder.Instance.Value == 60)
             SceneManager.LoadScene("阴毒蝎");
     }
 }
@@ -739,7 +739,7 @@ public class StatusStage01 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 1;
+        StatusHolder.Instance.Value = 1;
     }
 }
 public class StatusStage02 : MonoBehaviour
@@ -747,7 +747,7 @@ public class StatusStage02 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 2;
+        StatusHolder.Instance.Value = 2;
     }
 }
 public class StatusStage03 : MonoBehaviour
@@ -755,7 +755,7 @@ public class StatusStage03 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 3;
+        StatusHolder.Instance.Value = 3;
     }
 }
 public class StatusStage04 : MonoBehaviour
@@ -763,7 +763,7 @@ public class StatusStage04 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 4;
+        StatusHolder.Instance.Value = 4;
     }
 }
 public class StatusStage05 : MonoBehaviour
@@ -771,7 +771,7 @@ public class StatusStage05 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 5;
+        StatusHolder.Instance.Value = 5;
     }
 }
 public class StatusStage06 : MonoBehaviour
@@ -779,7 +779,7 @@ public class StatusStage06 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 6;
+        StatusHolder.Instance.Value = 6;
     }
 }
 public class StatusStage07 : MonoBehaviour
@@ -787,7 +787,7 @@ public class StatusStage07 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 7;
+        StatusHolder.Instance.Value = 7;
     }
 }
 public class StatusStage08 : MonoBehaviour
@@ -795,7 +795,7 @@ public class StatusStage08 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 8;
+        StatusHolder.Instance.Value = 8;
     }
 }
 public class StatusStage09 : MonoBehaviour
@@ -803,7 +803,7 @@ public class StatusStage09 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 9;
+        StatusHolder.Instance.Value = 9;
     }
 }
 public class StatusStage10 : MonoBehaviour
@@ -811,7 +811,7 @@ public class StatusStage10 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 10;
+        StatusHolder.Instance.Value = 10;
     }
 }
 public class StatusStage11 : MonoBehaviour
@@ -819,7 +819,7 @@ public class StatusStage11 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 11;
+        StatusHolder.Instance.Value = 11;
     }
 }
 public class StatusStage12 : MonoBehaviour
@@ -827,7 +827,7 @@ public class StatusStage12 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 12;
+        StatusHolder.Instance.Value = 12;
     }
 }
 public class StatusStage13 : MonoBehaviour
@@ -835,7 +835,7 @@ public class StatusStage13 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 13;
+        StatusHolder.Instance.Value = 13;
     }
 }
 public class StatusStage14 : MonoBehaviour
@@ -843,7 +843,7 @@ public class StatusStage14 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 14;
+        StatusHolder.Instance.Value = 14;
     }
 }
 public class StatusStage15 : MonoBehaviour
@@ -851,7 +851,7 @@ public class StatusStage15 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 15;
+        StatusHolder.Instance.Value = 15;
     }
 }
 public class StatusStage16 : MonoBehaviour
@@ -859,7 +859,7 @@ public class StatusStage16 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 16;
+        StatusHolder.Instance.Value = 16;
     }
 }
 public class StatusStage17 : MonoBehaviour
@@ -867,7 +867,7 @@ public class StatusStage17 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 17;
+        StatusHolder.Instance.Value = 17;
     }
 }
 public class StatusStage18 : MonoBehaviour
@@ -875,7 +875,7 @@ public class StatusStage18 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 18;
+        StatusHolder.Instance.Value = 18;
     }
 }
 public class StatusStage19 : MonoBehaviour
@@ -883,6 +883,6 @@ public class StatusStage19 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("状态");
-        StatHolderN.Instance.Value = 19;
+        StatusHolder.Instance.Value = 19;
     }
 }

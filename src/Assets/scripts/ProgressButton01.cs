@@ -6,6 +6,6 @@ public class ProgressButton01 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 1;
+        ProgressHolder.Instance.Value = 1;
     }
 }

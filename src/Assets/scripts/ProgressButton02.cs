@@ -6,6 +6,6 @@ public class ProgressButton02 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 2;
+        ProgressHolder.Instance.Value = 2;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton03 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 3;
+        ProgressHolder.Instance.Value = 3;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton04 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 4;
+        ProgressHolder.Instance.Value = 4;
     }
 }

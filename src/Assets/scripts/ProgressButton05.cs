@@ -6,6 +6,6 @@ public class ProgressButton05 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 5;
+        ProgressHolder.Instance.Value = 5;
     }
 }

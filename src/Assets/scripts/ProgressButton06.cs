@@ -6,6 +6,6 @@ public class ProgressButton06 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 6;
+        ProgressHolder.Instance.Value = 6;
     }
 }

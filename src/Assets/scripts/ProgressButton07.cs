@@ -6,6 +6,6 @@ public class ProgressButton07 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 7;
+        ProgressHolder.Instance.Value = 7;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton08 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 8;
+        ProgressHolder.Instance.Value = 8;
     }
 }

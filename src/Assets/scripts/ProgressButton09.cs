@@ -6,6 +6,6 @@ public class ProgressButton09 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 9;
+        ProgressHolder.Instance.Value = 9;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton10 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 10;
+        ProgressHolder.Instance.Value = 10;
     }
 }

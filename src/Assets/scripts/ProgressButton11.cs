@@ -6,6 +6,6 @@ public class ProgressButton11 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 11;
+        ProgressHolder.Instance.Value = 11;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton12 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 12;
+        ProgressHolder.Instance.Value = 12;
     }
 }

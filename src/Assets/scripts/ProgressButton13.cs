@@ -6,6 +6,6 @@ public class ProgressButton13 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 13;
+        ProgressHolder.Instance.Value = 13;
     }
 }

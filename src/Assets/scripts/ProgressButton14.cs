@@ -6,6 +6,6 @@ public class ProgressButton14 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 14;
+        ProgressHolder.Instance.Value = 14;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton15 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 15;
+        ProgressHolder.Instance.Value = 15;
     }
 }

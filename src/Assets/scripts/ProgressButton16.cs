@@ -6,6 +6,6 @@ public class ProgressButton16 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 16;
+        ProgressHolder.Instance.Value = 16;
     }
 }

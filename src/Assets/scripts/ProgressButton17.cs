@@ -6,6 +6,6 @@ public class ProgressButton17 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 17;
+        ProgressHolder.Instance.Value = 17;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton18 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 18;
+        ProgressHolder.Instance.Value = 18;
     }
 }

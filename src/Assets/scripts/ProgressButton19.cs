@@ -6,6 +6,6 @@ public class ProgressButton19 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 19;
+        ProgressHolder.Instance.Value = 19;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton20 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 20;
+        ProgressHolder.Instance.Value = 20;
     }
 }

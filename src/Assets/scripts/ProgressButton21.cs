@@ -6,6 +6,6 @@ public class ProgressButton21 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 21;
+        ProgressHolder.Instance.Value = 21;
     }
 }

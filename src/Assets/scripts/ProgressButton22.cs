@@ -6,6 +6,6 @@ public class ProgressButton22 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 22;
+        ProgressHolder.Instance.Value = 22;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton23 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 23;
+        ProgressHolder.Instance.Value = 23;
     }
 }

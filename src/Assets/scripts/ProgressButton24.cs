@@ -6,6 +6,6 @@ public class ProgressButton24 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 24;
+        ProgressHolder.Instance.Value = 24;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton25 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 25;
+        ProgressHolder.Instance.Value = 25;
     }
 }

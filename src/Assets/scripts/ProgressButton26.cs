@@ -6,6 +6,6 @@ public class ProgressButton26 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 26;
+        ProgressHolder.Instance.Value = 26;
     }
 }

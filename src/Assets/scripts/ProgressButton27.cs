@@ -6,6 +6,6 @@ public class ProgressButton27 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 27;
+        ProgressHolder.Instance.Value = 27;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton28 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 28;
+        ProgressHolder.Instance.Value = 28;
     }
 }

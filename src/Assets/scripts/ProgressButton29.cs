@@ -6,6 +6,6 @@ public class ProgressButton29 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 29;
+        ProgressHolder.Instance.Value = 29;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton30 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 30;
+        ProgressHolder.Instance.Value = 30;
     }
 }

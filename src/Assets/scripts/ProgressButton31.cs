@@ -6,6 +6,6 @@ public class ProgressButton31 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 31;
+        ProgressHolder.Instance.Value = 31;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton32 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 32;
+        ProgressHolder.Instance.Value = 32;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton33 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 33;
+        ProgressHolder.Instance.Value = 33;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton34 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 34;
+        ProgressHolder.Instance.Value = 34;
     }
 }

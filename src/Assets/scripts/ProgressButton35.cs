@@ -6,6 +6,6 @@ public class ProgressButton35 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 35;
+        ProgressHolder.Instance.Value = 35;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton36 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 36;
+        ProgressHolder.Instance.Value = 36;
     }
 }

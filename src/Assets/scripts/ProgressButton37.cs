@@ -6,6 +6,6 @@ public class ProgressButton37 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 37;
+        ProgressHolder.Instance.Value = 37;
     }
 }

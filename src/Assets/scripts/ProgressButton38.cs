@@ -6,6 +6,6 @@ public class ProgressButton38 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 38;
+        ProgressHolder.Instance.Value = 38;
     }
 }

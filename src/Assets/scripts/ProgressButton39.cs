@@ -6,6 +6,6 @@ public class ProgressButton39 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 39;
+        ProgressHolder.Instance.Value = 39;
     }
 }

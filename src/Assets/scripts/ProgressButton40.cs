@@ -6,6 +6,6 @@ public class ProgressButton40 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 40;
+        ProgressHolder.Instance.Value = 40;
     }
 }

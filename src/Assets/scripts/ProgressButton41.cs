@@ -6,6 +6,6 @@ public class ProgressButton41 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 41;
+        ProgressHolder.Instance.Value = 41;
     }
 }

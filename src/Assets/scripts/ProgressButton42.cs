@@ -6,6 +6,6 @@ public class ProgressButton42 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 42;
+        ProgressHolder.Instance.Value = 42;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton43 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 43;
+        ProgressHolder.Instance.Value = 43;
     }
 }

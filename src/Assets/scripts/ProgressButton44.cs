@@ -6,6 +6,6 @@ public class ProgressButton44 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 44;
+        ProgressHolder.Instance.Value = 44;
     }
 }

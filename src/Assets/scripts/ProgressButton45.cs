@@ -6,6 +6,6 @@ public class ProgressButton45 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 45;
+        ProgressHolder.Instance.Value = 45;
     }
 }

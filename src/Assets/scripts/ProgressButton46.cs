@@ -6,6 +6,6 @@ public class ProgressButton46 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 46;
+        ProgressHolder.Instance.Value = 46;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton47 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 47;
+        ProgressHolder.Instance.Value = 47;
     }
 }

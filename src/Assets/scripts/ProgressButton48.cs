@@ -6,6 +6,6 @@ public class ProgressButton48 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 48;
+        ProgressHolder.Instance.Value = 48;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton49 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 49;
+        ProgressHolder.Instance.Value = 49;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton50 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 50;
+        ProgressHolder.Instance.Value = 50;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton51 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 51;
+        ProgressHolder.Instance.Value = 51;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton52 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 52;
+        ProgressHolder.Instance.Value = 52;
     }
 }

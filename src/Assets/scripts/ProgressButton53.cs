@@ -6,6 +6,6 @@ public class ProgressButton53 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 53;
+        ProgressHolder.Instance.Value = 53;
     }
 }

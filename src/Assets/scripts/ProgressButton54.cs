@@ -6,6 +6,6 @@ public class ProgressButton54 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 54;
+        ProgressHolder.Instance.Value = 54;
     }
 }

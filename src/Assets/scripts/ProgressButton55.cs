@@ -6,6 +6,6 @@ public class ProgressButton55 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 55;
+        ProgressHolder.Instance.Value = 55;
     }
 }

@@ -6,6 +6,6 @@ public class ProgressButton56 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 56;
+        ProgressHolder.Instance.Value = 56;
     }
 }

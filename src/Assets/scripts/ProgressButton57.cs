@@ -6,6 +6,6 @@ public class ProgressButton57 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 57;
+        ProgressHolder.Instance.Value = 57;
     }
 }

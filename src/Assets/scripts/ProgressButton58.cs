@@ -6,6 +6,6 @@ public class ProgressButton58 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 58;
+        ProgressHolder.Instance.Value = 58;
     }
 }

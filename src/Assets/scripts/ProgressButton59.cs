@@ -6,6 +6,6 @@ public class ProgressButton59 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 59;
+        ProgressHolder.Instance.Value = 59;
     }
 }

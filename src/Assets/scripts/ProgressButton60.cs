@@ -6,6 +6,6 @@ public class ProgressButton60 : MonoBehaviour
      public void OnClock()
     {
         SceneManager.LoadScene("主角");
-        StatHolderJ.Instance.Value = 60;
+        ProgressHolder.Instance.Value = 60;
     }
 }

@@ -12,13 +12,13 @@ public class RestClock : MonoBehaviour
     {
         if (PlayerState.PlayerState2.T <= 80)
         {
-            if (StatHolderA.Instance.Value <= 1)
+            if (RestCounter.Instance.Value <= 1)
             {
                 RestMessage.text += "\n静下心来看着风景真的很舒服";
                 PlayerState.PlayerState2.T += 20;
                 PlayerPrefs.SetInt("t", PlayerState.PlayerState2.T);
-                StatHolderA.Instance.Value += 1;
-                PlayerPrefs.SetInt("a03", StatHolderA.Instance.Value);
+                RestCounter.Instance.Value += 1;
+                PlayerPrefs.SetInt("a03", RestCounter.Instance.Value);
             }
             else
             {

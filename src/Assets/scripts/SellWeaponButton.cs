@@ -4,10 +4,10 @@ using UnityEngine.SceneManagement;
 public class SellWeaponButton : MonoBehaviour
 {
     public Text ResultText;
-    public int heishi;
+    public int SaleRoll;
     public void OnClock()
     {
-        heishi = Random.Range(1, 101);
+        SaleRoll = Random.Range(1, 101);
         if (PlayerState.PlayerState2.e92 >= 1 || PlayerState.PlayerState2.e93 >= 1 || PlayerState.PlayerState2.e94 >= 1 || PlayerState.PlayerState2.e95 >= 1 || PlayerState.PlayerState2.e96 >= 1 || PlayerState.PlayerState2.e97 >= 1 || PlayerState.PlayerState2.AncientCoinSwords >= 1 || PlayerState.PlayerState2.e98 >= 1 || PlayerState.PlayerState2.SandalwoodPouches >= 1 || PlayerState.PlayerState2.WolfToothClubs >= 1)
         {
             if (PlayerState.PlayerState2.T >= 4 && PlayerState.PlayerState2.Hunger >= 2)
@@ -16,7 +16,7 @@ public class SellWeaponButton : MonoBehaviour
                 PlayerPrefs.SetInt("t", PlayerState.PlayerState2.T);
                 PlayerState.PlayerState2.Hunger -= 2;
                 PlayerPrefs.SetInt("j", PlayerState.PlayerState2.Hunger);
-                if (heishi <= 5)
+                if (SaleRoll <= 5)
                 {
                     if (PlayerState.PlayerState2.AncientCoinSwords >= 1)
                     {
@@ -31,7 +31,7 @@ public class SellWeaponButton : MonoBehaviour
                         ResultText.text = "体力-4 饥饿-2 \n古钱剑卖完了";
                     }
                 }
-                else if (heishi <= 10)
+                else if (SaleRoll <= 10)
                 {
                     if (PlayerState.PlayerState2.e92 >= 1)
                     {
@@ -47,7 +47,7 @@ public class SellWeaponButton : MonoBehaviour
                     }
 
                 }
-                else if (heishi <= 20)
+                else if (SaleRoll <= 20)
                 {
                     if (PlayerState.PlayerState2.e93 >= 1)
                     {
@@ -63,7 +63,7 @@ public class SellWeaponButton : MonoBehaviour
                     }
 
                 }
-                else if (heishi <= 30)
+                else if (SaleRoll <= 30)
                 {
                     if (PlayerState.PlayerState2.e94 >= 1)
                     {
@@ -79,7 +79,7 @@ public class SellWeaponButton : MonoBehaviour
                     }
 
                 }
-                else if (heishi <= 40)
+                else if (SaleRoll <= 40)
                 {
                     if (PlayerState.PlayerState2.e95 >= 1)
                     {
@@ -95,11 +95,11 @@ public class SellWeaponButton : MonoBehaviour
                     }
 
                 }
-                else if (heishi <= 50)
+                else if (SaleRoll <= 50)
                 {
                     ResultText.text = "体力-4 饥饿-2 \n什么也没卖出";
                 }
-                else if (heishi <= 60)
+                else if (SaleRoll <= 60)
                 {
                     if (PlayerState.PlayerState2.e96 >= 1)
                     {
@@ -115,7 +115,7 @@ public class SellWeaponButton : MonoBehaviour
                     }
 
                 }
-                else if (heishi <= 70)
+                else if (SaleRoll <= 70)
                 {
                     if (PlayerState.PlayerState2.e97 >= 1)
                     {
@@ -131,7 +131,7 @@ public class SellWeaponButton : MonoBehaviour
                     }
 
                 }
-                else if (heishi <= 80)
+                else if (SaleRoll <= 80)
                 {
                     if (PlayerState.PlayerState2.e98 >= 1)
                     {
@@ -147,7 +147,7 @@ public class SellWeaponButton : MonoBehaviour
                     }
 
                 }
-                else if (heishi <= 90)
+                else if (SaleRoll <= 90)
                 {
                     if (PlayerState.PlayerState2.SandalwoodPouches >= 1)
                     {
@@ -163,7 +163,7 @@ public class SellWeaponButton : MonoBehaviour
                     }
 
                 }
-                else if (heishi <= 100)
+                else if (SaleRoll <= 100)
                 {
                     if (PlayerState.PlayerState2.WolfToothClubs >= 1)
                     {

@@ -11,7 +11,7 @@ public class TrainingClock : MonoBehaviour {
     public void OnClock()
     {
         TrainingRoll = Random.Range(1, 101);
-        if (StatHolderY.Instance.Value <= 3)
+        if (TrainingCounter.Instance.Value <= 3)
         {
             if (PlayerState.PlayerState2.T >= 15 && PlayerState.PlayerState2.Hunger >= 10)
             {
@@ -39,8 +39,8 @@ public class TrainingClock : MonoBehaviour {
                 {
                     TrainingMessage.text += "\n体力-15 饥饿-10\n并没有什么效果";
                 }
-                StatHolderY.Instance.Value += 1;
-                PlayerPrefs.SetInt("y03", StatHolderY.Instance.Value);
+                TrainingCounter.Instance.Value += 1;
+                PlayerPrefs.SetInt("y03", TrainingCounter.Instance.Value);
             }
             else
             {

@@ -93,55 +93,55 @@ public class zhuang : MonoBehaviour
         }
 
         //防具
-        if(StatHolderD.Instance.Value == 0)
+        if(ArmorSlot.Instance.Value == 0)
         {
             kuijia.text = "无";
         }
         else
         {
-            if(StatHolderD.Instance.Value == 1)
+            if(ArmorSlot.Instance.Value == 1)
             {
                 kuijia.text = "木甲";
             }
             else
             {
-                if(StatHolderD.Instance.Value == 2)
+                if(ArmorSlot.Instance.Value == 2)
                 {
                     kuijia.text = "石甲";
                 }
                 else
                 {
-                    if(StatHolderD.Instance.Value == 3)
+                    if(ArmorSlot.Instance.Value == 3)
                     {
                         kuijia.text = "兽皮甲";
                     }
                     else
                     {
-                        if(StatHolderD.Instance.Value == 4)
+                        if(ArmorSlot.Instance.Value == 4)
                         {
                             kuijia.text = "龙纹石甲";
                         }
                         else
                         {
-                            if(StatHolderD.Instance.Value == 5)
+                            if(ArmorSlot.Instance.Value == 5)
                             {
                                 kuijia.text = "血玉甲";
                             }
                             else
                             {
-                                if(StatHolderD.Instance.Value == 6)
+                                if(ArmorSlot.Instance.Value == 6)
                                 {
                                     kuijia.text = "琉璃甲";
                                 }
                                 else
                                 {
-                                    if(StatHolderD.Instance.Value == 7)
+                                    if(ArmorSlot.Instance.Value == 7)
                                     {
                                         kuijia.text = "龙纹铜甲";
                                     }
                                     else
                                     {
-                                        if(StatHolderD.Instance.Value == 8)
+                                        if(ArmorSlot.Instance.Value == 8)
                                         {
                                             kuijia.text = "古龙石甲";
                                         }
@@ -155,19 +155,19 @@ public class zhuang : MonoBehaviour
         }
 
         //香包
-        if(StatHolderE.Instance.Value == 0)
+        if(AccessorySlot.Instance.Value == 0)
         {
             xiangbao.text = "无";
         }
         else
         {
-            if(StatHolderE.Instance.Value == 1)
+            if(AccessorySlot.Instance.Value == 1)
             {
                 xiangbao.text = "檀香包";
             }
             else
             {
-                if(StatHolderE.Instance.Value == 2)
+                if(AccessorySlot.Instance.Value == 2)
                 {
                     xiangbao.text = "龙涎香包";
                 }

@@ -16,8 +16,8 @@ public class gong8 : MonoBehaviour
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
             PlayerState.PlayerState2.Lives--;
             PlayerPrefs.SetInt("s", PlayerState.PlayerState2.Lives);
-            StatHolderF.Instance.Value = 1;
-            PlayerPrefs.SetInt("f03", StatHolderF.Instance.Value);
+            PoliceFlag.Instance.Value = 1;
+            PlayerPrefs.SetInt("f03", PoliceFlag.Instance.Value);
             PlayerState.PlayerState2.zhan8 = 100;
             PlayerPrefs.SetInt("Zhan8", PlayerState.PlayerState2.zhan8);
             SceneManager.LoadScene("警察局");

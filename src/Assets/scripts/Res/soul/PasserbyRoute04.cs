@@ -6,6 +6,6 @@ public class PasserbyRoute04 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("路人");
-        StatHolderR.Instance.Value = 4;
+        PasserbyHolder.Instance.Value = 4;
     }
 }

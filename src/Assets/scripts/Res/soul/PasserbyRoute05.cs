@@ -6,6 +6,6 @@ public class PasserbyRoute05 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("路人");
-        StatHolderR.Instance.Value = 5;
+        PasserbyHolder.Instance.Value = 5;
     }
 }

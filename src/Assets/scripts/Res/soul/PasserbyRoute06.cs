@@ -6,6 +6,6 @@ public class PasserbyRoute06 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("路人");
-        StatHolderR.Instance.Value = 6;
+        PasserbyHolder.Instance.Value = 6;
     }
 }

@@ -6,6 +6,6 @@ public class PasserbyRoute07 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("路人");
-        StatHolderR.Instance.Value = 7;
+        PasserbyHolder.Instance.Value = 7;
     }
 }

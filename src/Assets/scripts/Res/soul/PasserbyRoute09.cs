@@ -6,6 +6,6 @@ public class PasserbyRoute09 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("路人");
-        StatHolderR.Instance.Value = 9;
+        PasserbyHolder.Instance.Value = 9;
     }
 }

@@ -6,6 +6,6 @@ public class PasserbyRoute10 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("路人");
-        StatHolderR.Instance.Value = 10;
+        PasserbyHolder.Instance.Value = 10;
     }
 }

@@ -6,6 +6,6 @@ public class PasserbyRoute11 : MonoBehaviour
     public void OnClock()
     {
         SceneManager.LoadScene("路人");
-        StatHolderR.Instance.Value = 11;
+        PasserbyHolder.Instance.Value = 11;
     }
 }

@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class StatHolderJ : MonoBehaviour
+public class ArmorSlot : MonoBehaviour
 {
-    public static StatHolderJ Instance;
+    public static ArmorSlot Instance;
     public int Value;
     private void Awake()
     {

@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class StatHolderD : MonoBehaviour
+public class PoliceFlag : MonoBehaviour
 {
-    public static StatHolderD Instance;
+    public static PoliceFlag Instance;
     public int Value;
     private void Awake()
     {
@@ -11,7 +11,7 @@ public class StatHolderD : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        
+        PlayerState.PlayerState2.Q = 88888888;
     }
 
 

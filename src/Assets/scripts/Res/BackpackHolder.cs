@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class StatHolderB : MonoBehaviour
+public class BackpackHolder : MonoBehaviour
 {
-    public static StatHolderB Instance;
+    public static BackpackHolder Instance;
     public int Value;
     private void Awake()
     {

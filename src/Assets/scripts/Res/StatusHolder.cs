@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class StatHolderA : MonoBehaviour
+public class StatusHolder : MonoBehaviour
 {
-    public static StatHolderA Instance;
+    public static StatusHolder Instance;
     public int Value;
     private void Awake()
     {

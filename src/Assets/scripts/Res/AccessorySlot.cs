@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class StatHolderN : MonoBehaviour
+public class AccessorySlot : MonoBehaviour
 {
-    public static StatHolderN Instance;
+    public static AccessorySlot Instance;
     public int Value;
     private void Awake()
     {

@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class StatHolderR : MonoBehaviour
+public class QuestHolder : MonoBehaviour
 {
-    public static StatHolderR Instance;
+    public static QuestHolder Instance;
     public int Value;
     private void Awake()
     {

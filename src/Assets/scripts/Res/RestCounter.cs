@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class StatHolderY : MonoBehaviour
+public class RestCounter : MonoBehaviour
 {
-    public static StatHolderY Instance;
+    public static RestCounter Instance;
     public int Value;
     private void Awake()
     {

@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class StatHolderH : MonoBehaviour
+public class PasserbyHolder : MonoBehaviour
 {
-    public static StatHolderH Instance;
+    public static PasserbyHolder Instance;
     public int Value;
     private void Awake()
     {

@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class StatHolderE : MonoBehaviour
+public class ProgressHolder : MonoBehaviour
 {
-    public static StatHolderE Instance;
+    public static ProgressHolder Instance;
     public int Value;
     private void Awake()
     {

@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class StatHolderF : MonoBehaviour
+public class TrainingCounter : MonoBehaviour
 {
-    public static StatHolderF Instance;
+    public static TrainingCounter Instance;
     public int Value;
     private void Awake()
     {
@@ -11,7 +11,7 @@ public class StatHolderF : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        PlayerState.PlayerState2.Q = 88888888;
+        
     }
 
 
