@@ -30,12 +30,12 @@ public class EquipmentTests : GameTest
 
         Play.Start();
         Click<ContinueGame>();
-        Assert.Equal((55, 40), (Player.Attack, Player.Charm));
+        Assert.Equal((55, 40), (Player.Attack, Player.Defence));
         Assert.Equal("卸下了陨铁棍", Click<UnequipWeapon>().xie1Text.text);
         Assert.Equal("卸下了血玉甲", Click<UnequipArmor>().xie2Text.text);
         Assert.Equal("卸下了檀香包", Click<UnequipSachet>().xie3Text.text);
 
-        Assert.Equal((0, 0), (Player.Attack, Player.Charm));
+        Assert.Equal((0, 0), (Player.Attack, Player.Defence));
         Assert.Equal((0, 0, 0), (PlayerPrefs.GetInt("c03"), PlayerPrefs.GetInt("d03"), PlayerPrefs.GetInt("e03")));
     }
 
@@ -53,12 +53,12 @@ public class EquipmentTests : GameTest
     public void UnequippingTakesBackTheDefenceThatEquippingGave(System.Type equip, string item, System.Type unequip, string slot)
     {
         Set(item, 1);
-        Player.Charm = 3;
+        Player.Defence = 3;
         Play.Click(equip);
-        Assert.NotEqual(3, Player.Charm);
+        Assert.NotEqual(3, Player.Defence);
 
         Assert.Contains(": 卸下了", Shown(Play.Click(unequip)));
-        Assert.Equal((3, 3), (Player.Charm, PlayerPrefs.GetInt("f")));
+        Assert.Equal((3, 3), (Player.Defence, PlayerPrefs.GetInt("f")));
         Assert.Equal((0, 0, 0), (ArmorSlot.Instance.Value + AccessorySlot.Instance.Value, PlayerPrefs.GetInt(slot), PlayerPrefs.GetInt("f03")));
     }
 }

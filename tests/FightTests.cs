@@ -14,7 +14,7 @@ public class FightTests : GameTest
         Assert.Equal((585, 75), (Player.zhan4, Player.Health));
         Assert.Equal(75, PlayerPrefs.GetInt("x"));
 
-        Player.Charm = 30;
+        Player.Defence = 30;
         Click<gong4>();
         Assert.Equal(75, Player.Health);
     }

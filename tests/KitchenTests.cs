@@ -15,18 +15,18 @@ public class KitchenTests : GameTest
         NextDraw(46, 100);
         Assert.Equal("制作了一份失败的料理,厨师经验加3", Click<CookSteamedFish>().messageText.text);
 
-        Assert.Equal((1, 1, 1, 1, 9), (Player.e77, Player.e85, Player.e65, Player.FailedDishes, Player.d1));
+        Assert.Equal((1, 1, 1, 1, 9), (Player.e77, Player.e85, Player.e65, Player.FailedDishes, Player.ChefExperience));
         Assert.Equal((1, 1, 1, 1, 9), (PlayerPrefs.GetInt("E77"), PlayerPrefs.GetInt("E85"), PlayerPrefs.GetInt("E65"), PlayerPrefs.GetInt("E90"), PlayerPrefs.GetInt("D1")));
 
         Player.e77 = 0;
         Assert.Equal("我没有足够的原料", Click<CookSteamedFish>().messageText.text);
-        Assert.Equal(9, Player.d1);
+        Assert.Equal(9, Player.ChefExperience);
     }
 
     [Fact]
     public void AChefsLevelMakesFineDishesLikelier()
     {
-        (Player.e77, Player.j1) = (1, 10);
+        (Player.e77, Player.ChefLevel) = (1, 10);
 
         NextDraw(6, 15);
         Click<CookSteamedFish>();

@@ -6,7 +6,7 @@ public class ViewTests : GameTest
     [Fact]
     public void TheStatusPagesShowThePlayersNumbers()
     {
-        (Player.K, Player.T, Player.Hunger, Player.Health, Player.Q, Player.Attack, Player.Charm, Player.Lives, Player.Z, Player.D, Player.Appearance) = (1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11);
+        (Player.K, Player.T, Player.Hunger, Player.Health, Player.Q, Player.Attack, Player.Defence, Player.Lives, Player.Z, Player.D, Player.Appearance) = (1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11);
         (Player.e49, Player.e57, Player.AncientCoinSwords) = (12, 13, 14);
 
         Assert.Equal("Ktext: 1\nTtext: 2\nJtext: 3\nXtext: 4\nQtext: 5\nGtext: 6\nFtext: 7\nStext: 8\nZtext: 9\nDtext: 10\nWtext: 11", Shown(Click<s03>()));
@@ -19,7 +19,7 @@ public class ViewTests : GameTest
     [Fact]
     public void EveryFiftyCookingPointsMakeAChefLevel()
     {
-        Player.d1 = 55;
+        Player.ChefExperience = 55;
 
         var chef = Click<s06>();
 

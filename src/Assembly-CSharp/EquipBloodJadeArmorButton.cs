@@ -30,9 +30,9 @@ public class EquipBloodJadeArmorButton : MonoBehaviour
                 //保存相关改变
                 PlayerPrefs.SetInt("E102", PlayerState2.BloodJadeArmors);
                 //增加防御力
-                PlayerState2.Charm += 30;
+                PlayerState2.Defence += 30;
                 //保存相关改变
-                PlayerPrefs.SetInt("f", PlayerState2.Charm);
+                PlayerPrefs.SetInt("f", PlayerState2.Defence);
             }
         }
         //如果血玉甲单位小于1

@@ -30,9 +30,9 @@ public class EquipSandalwoodPouchButton : MonoBehaviour
                 //保存檀香包数量
                 PlayerPrefs.SetInt("E100", PlayerState2.SandalwoodPouches);
                 //增加防御力
-                PlayerState2.Charm += 10;
+                PlayerState2.Defence += 10;
                 //保存相关改变
-                PlayerPrefs.SetInt("f", PlayerState2.Charm);
+                PlayerPrefs.SetInt("f", PlayerState2.Defence);
             }
         }
         //如果檀香包单位小于1

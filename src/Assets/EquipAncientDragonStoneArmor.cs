@@ -19,8 +19,8 @@ public class EquipAncientDragonStoneArmor : MonoBehaviour
                 PlayerState.PlayerState2.e110 -= 1;
                 PlayerPrefs.SetInt("E110", PlayerState.PlayerState2.e110);
 
-                PlayerState.PlayerState2.Charm += 20;
-                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Defence += 20;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Defence);
             }
         }
         else

@@ -20,8 +20,8 @@ public class EquipDragonCopperArmor : MonoBehaviour
                 PlayerState.PlayerState2.e108 -= 1;
                 PlayerPrefs.SetInt("E108", PlayerState.PlayerState2.e108);
 
-                PlayerState.PlayerState2.Charm += 20;
-                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Defence += 20;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Defence);
             }
         }
         else

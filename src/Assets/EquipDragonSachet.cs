@@ -19,8 +19,8 @@ public class EquipDragonSachet : MonoBehaviour
                 PlayerPrefs.SetInt("e03", AccessorySlot.Instance.Value);
                 PlayerState.PlayerState2.e105 -= 1;
                 PlayerPrefs.SetInt("E105", PlayerState.PlayerState2.e105);
-                PlayerState.PlayerState2.Charm += 20;
-                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Defence += 20;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Defence);
             }
         }
         else

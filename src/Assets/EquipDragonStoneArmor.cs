@@ -20,8 +20,8 @@ public class EquipDragonStoneArmor : MonoBehaviour
                 PlayerState.PlayerState2.e99 -= 1;
                 PlayerPrefs.SetInt("E99", PlayerState.PlayerState2.e99);
 
-                PlayerState.PlayerState2.Charm += 25;
-                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Defence += 25;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Defence);
             }
         }
         else

@@ -20,8 +20,8 @@ public class EquipGlazedArmor : MonoBehaviour
                 PlayerState.PlayerState2.e106 -= 1;
                 PlayerPrefs.SetInt("E106", PlayerState.PlayerState2.e106);
 
-                PlayerState.PlayerState2.Charm += 27;
-                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Defence += 27;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Defence);
             }
         }
         else

@@ -20,8 +20,8 @@ public class EquipHideArmor : MonoBehaviour
                 PlayerState.PlayerState2.e97 -= 1;
                 PlayerPrefs.SetInt("E97", PlayerState.PlayerState2.e97);
 
-                PlayerState.PlayerState2.Charm += 15;
-                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Defence += 15;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Defence);
             }
         }
         else

@@ -20,8 +20,8 @@ public class EquipStoneArmor : MonoBehaviour
                 PlayerState.PlayerState2.e96 -= 1;
                 PlayerPrefs.SetInt("E96", PlayerState.PlayerState2.e96);
 
-                PlayerState.PlayerState2.Charm += 10;
-                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Defence += 10;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Defence);
             }
         }
         else

@@ -20,8 +20,8 @@ public class EquipWoodenArmor : MonoBehaviour
                 PlayerState.PlayerState2.e95 -= 1;
                 PlayerPrefs.SetInt("E95", PlayerState.PlayerState2.e95);
 
-                PlayerState.PlayerState2.Charm += 5;
-                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Defence += 5;
+                PlayerPrefs.SetInt("f", PlayerState.PlayerState2.Defence);
             }
         }
         else

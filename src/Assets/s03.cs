@@ -34,7 +34,7 @@ public Text Wtext;
         Xtext.text = PlayerState.PlayerState2.Health.ToString();
         Qtext.text = PlayerState.PlayerState2.Q.ToString();
         Gtext.text = PlayerState.PlayerState2.Attack.ToString();
-        Ftext.text =PlayerState.PlayerState2.Charm.ToString();
+        Ftext.text =PlayerState.PlayerState2.Defence.ToString();
         Stext.text = PlayerState.PlayerState2.Lives.ToString();
         Ztext.text = PlayerState.PlayerState2.Z.ToString();
         Dtext.text = PlayerState.PlayerState2.D.ToString();

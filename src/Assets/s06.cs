@@ -15,16 +15,16 @@ public class s06 : MonoBehaviour
 
     // Update is called once per frame
     void Update()
-    { if(PlayerState.PlayerState2.d1>=50)
+    { if(PlayerState.PlayerState2.ChefExperience>=50)
       {
-        PlayerState.PlayerState2.j1 +=1;
+        PlayerState.PlayerState2.ChefLevel +=1;
         
-        PlayerPrefs.SetInt("J1",PlayerState.PlayerState2.j1);
-        PlayerState.PlayerState2.d1 -=50;
-        PlayerPrefs.SetInt("D1",PlayerState.PlayerState2.d1);
+        PlayerPrefs.SetInt("J1",PlayerState.PlayerState2.ChefLevel);
+        PlayerState.PlayerState2.ChefExperience -=50;
+        PlayerPrefs.SetInt("D1",PlayerState.PlayerState2.ChefExperience);
       }
-        s1.text = PlayerState.PlayerState2.d1.ToString();
-         s2.text = PlayerState.PlayerState2.j1.ToString();
+        s1.text = PlayerState.PlayerState2.ChefExperience.ToString();
+         s2.text = PlayerState.PlayerState2.ChefLevel.ToString();
         
         
 

@@ -24,12 +24,12 @@ public class tao6 : MonoBehaviour
     {
         tao06 = UnityEngine.Random.Range(1, 101);
         if (tao06 <= 30)
-        { if(20-PlayerState.PlayerState2.Charm >0)
+        { if(20-PlayerState.PlayerState2.Defence >0)
             {
-            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
             tao6text.text +="\n \n逃跑失败";
-            tao6text.text +="\n \n老虎向你发起了攻击 血量-"+(20-PlayerState.PlayerState2.Charm);
+            tao6text.text +="\n \n老虎向你发起了攻击 血量-"+(20-PlayerState.PlayerState2.Defence);
             }
             else
             {PlayerState.PlayerState2.Health =PlayerState.PlayerState2.Health-0;
@@ -46,12 +46,12 @@ public class tao6 : MonoBehaviour
         }
         else if (tao06 <= 100)
         {
-            if(20-PlayerState.PlayerState2.Charm >0)
+            if(20-PlayerState.PlayerState2.Defence >0)
             {
-            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
             tao6text.text +="\n \n逃跑失败";
-            tao6text.text +="\n \n老虎向你发起了攻击 血量-"+( 20-PlayerState.PlayerState2.Charm);
+            tao6text.text +="\n \n老虎向你发起了攻击 血量-"+( 20-PlayerState.PlayerState2.Defence);
             }
             else{PlayerState.PlayerState2.Health =PlayerState.PlayerState2.Health-0;
                  PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);

@@ -24,12 +24,12 @@ public class tao7 : MonoBehaviour
     {
         tao07 = UnityEngine.Random.Range(1, 101);
         if (tao07 <= 30)
-        {if(10-PlayerState.PlayerState2.Charm >0)
+        {if(10-PlayerState.PlayerState2.Defence >0)
             {
-            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (10-PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (10-PlayerState.PlayerState2.Defence);
              PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
             tao7text.text +="\n \n逃跑失败";
-            tao7text.text +="\n \n蛇向你发起了攻击 血量-"+(10-PlayerState.PlayerState2.Charm);
+            tao7text.text +="\n \n蛇向你发起了攻击 血量-"+(10-PlayerState.PlayerState2.Defence);
             }
             else{PlayerState.PlayerState2.Health =PlayerState.PlayerState2.Health-0;
                  PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
@@ -44,12 +44,12 @@ public class tao7 : MonoBehaviour
         }
         else if (tao07 <= 100)
         {
-            if(10-PlayerState.PlayerState2.Charm >0)
+            if(10-PlayerState.PlayerState2.Defence >0)
             {
-            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (10-PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (10-PlayerState.PlayerState2.Defence);
              PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
             tao7text.text +="\n \n逃跑失败";
-            tao7text.text +="\n \n蛇向你发起了攻击 血量-"+(10-PlayerState.PlayerState2.Charm);
+            tao7text.text +="\n \n蛇向你发起了攻击 血量-"+(10-PlayerState.PlayerState2.Defence);
             }
             else
             {PlayerState.PlayerState2.Health =PlayerState.PlayerState2.Health-0;

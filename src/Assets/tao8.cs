@@ -24,12 +24,12 @@ public class tao8 : MonoBehaviour
     {
         tao08 = UnityEngine.Random.Range(1, 101);
         if (tao08 <= 30)
-        {if(20-PlayerState.PlayerState2.Charm >0)
+        {if(20-PlayerState.PlayerState2.Defence >0)
             {
-            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
             tao8text.text +="\n \n逃跑失败";
-            tao8text.text +="\n \n警察向你发起了攻击 血量-"+(20-PlayerState.PlayerState2.Charm);
+            tao8text.text +="\n \n警察向你发起了攻击 血量-"+(20-PlayerState.PlayerState2.Defence);
             }
             else{PlayerState.PlayerState2.Health =PlayerState.PlayerState2.Health-0;
                  PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
@@ -43,12 +43,12 @@ public class tao8 : MonoBehaviour
             SceneManager.LoadScene("牧华路");
         }
         else if (tao08 <= 100)
-        {if(20-PlayerState.PlayerState2.Charm >0)
+        {if(20-PlayerState.PlayerState2.Defence >0)
             {
-            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x",PlayerState.PlayerState2.Health);
             tao8text.text +="\n \n逃跑失败";
-            tao8text.text +="\n \n警察向你发起了攻击 血量-"+(20-PlayerState.PlayerState2.Charm);
+            tao8text.text +="\n \n警察向你发起了攻击 血量-"+(20-PlayerState.PlayerState2.Defence);
             }
             else
             {PlayerState.PlayerState2.Health =PlayerState.PlayerState2.Health-0;

@@ -16,16 +16,16 @@ public class CookBigPlateChicken : MonoBehaviour
             PlayerPrefs.SetInt("E80", PlayerState.PlayerState2.e80);
             PlayerState.PlayerState2.e81 -= 2;
             PlayerPrefs.SetInt("E81", PlayerState.PlayerState2.e81);
-            PlayerState.PlayerState2.d1 += 5;
-            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.d1);
+            PlayerState.PlayerState2.ChefExperience += 5;
+            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.ChefExperience);
             RollResult = Random.Range(1, 101);
-            if (RollResult <= 5 + PlayerState.PlayerState2.j1)
+            if (RollResult <= 5 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.e87++;
                 PlayerPrefs.SetInt("E87", PlayerState.PlayerState2.e87);
                 messageText.text = "制作了一份极品大盘鸡,厨师经验加5";
             }
-            else if (RollResult <= 45 + PlayerState.PlayerState2.j1)
+            else if (RollResult <= 45 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.e67++;
                 PlayerPrefs.SetInt("E67", PlayerState.PlayerState2.e67);

@@ -12,16 +12,16 @@ public class CookBoiledRadish : MonoBehaviour
         {
             PlayerState.PlayerState2.e83 -= 3;
             PlayerPrefs.SetInt("E83", PlayerState.PlayerState2.e83);
-            PlayerState.PlayerState2.d1 += 2;
-            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.d1);
+            PlayerState.PlayerState2.ChefExperience += 2;
+            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.ChefExperience);
             RollResult = Random.Range(1, 101);
-            if (RollResult <= 5 + PlayerState.PlayerState2.j1)
+            if (RollResult <= 5 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.e88++;
                 PlayerPrefs.SetInt("E88", PlayerState.PlayerState2.e88);
                 messageText.text = "制作了一份极品煮萝卜,厨师经验加2";
             }
-            else if (RollResult <= 45 + PlayerState.PlayerState2.j1)
+            else if (RollResult <= 45 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.e68++;
                 PlayerPrefs.SetInt("E68", PlayerState.PlayerState2.e68);

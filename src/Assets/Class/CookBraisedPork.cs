@@ -18,16 +18,16 @@ public class CookBraisedPork : MonoBehaviour
             PlayerPrefs.SetInt("E81", PlayerState.PlayerState2.e81);
             PlayerState.PlayerState2.e82--;
             PlayerPrefs.SetInt("E82", PlayerState.PlayerState2.e82);
-            PlayerState.PlayerState2.d1 += 5;
-            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.d1);
+            PlayerState.PlayerState2.ChefExperience += 5;
+            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.ChefExperience);
             RollResult = Random.Range(1, 101);
-            if (RollResult <= 5 + PlayerState.PlayerState2.j1)
+            if (RollResult <= 5 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.ExtremeBraisedPork++;
                 PlayerPrefs.SetInt("E84", PlayerState.PlayerState2.ExtremeBraisedPork);
                 messageText.text = "制作了一份极品红烧肉,厨师经验加5";
             }
-            else if (RollResult <= 45 + PlayerState.PlayerState2.j1)
+            else if (RollResult <= 45 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.BraisedPork++;
                 PlayerPrefs.SetInt("E64", PlayerState.PlayerState2.BraisedPork);

@@ -15,16 +15,16 @@ public class CookShreddedPotato : MonoBehaviour
             PlayerPrefs.SetInt("E80", PlayerState.PlayerState2.e80);
             PlayerState.PlayerState2.e81 -= 2;
             PlayerPrefs.SetInt("E81", PlayerState.PlayerState2.e81);
-            PlayerState.PlayerState2.d1 += 2;
-            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.d1);
+            PlayerState.PlayerState2.ChefExperience += 2;
+            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.ChefExperience);
             RollResult = Random.Range(1, 101);
-            if (RollResult <= 5 + PlayerState.PlayerState2.j1)
+            if (RollResult <= 5 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.e86++;
                 PlayerPrefs.SetInt("E86", PlayerState.PlayerState2.e86);
                 messageText.text = "制作了一份极品土豆丝,厨师经验加2";
             }
-            else if (RollResult <= 45 + PlayerState.PlayerState2.j1)
+            else if (RollResult <= 45 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.e66++;
                 PlayerPrefs.SetInt("E66", PlayerState.PlayerState2.e66);

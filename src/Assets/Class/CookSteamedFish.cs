@@ -12,16 +12,16 @@ public class CookSteamedFish : MonoBehaviour
         {
             PlayerState.PlayerState2.e77--;
             PlayerPrefs.SetInt("E77", PlayerState.PlayerState2.e77);
-            PlayerState.PlayerState2.d1 += 3;
-            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.d1);
+            PlayerState.PlayerState2.ChefExperience += 3;
+            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.ChefExperience);
             RollResult = Random.Range(1, 101);
-            if (RollResult <= 5 + PlayerState.PlayerState2.j1)
+            if (RollResult <= 5 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.e85++;
                 PlayerPrefs.SetInt("E85", PlayerState.PlayerState2.e85);
                 messageText.text = "制作了一份极品清蒸鱼,厨师经验加3";
             }
-            else if (RollResult <= 45 + PlayerState.PlayerState2.j1)
+            else if (RollResult <= 45 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.e65++;
                 PlayerPrefs.SetInt("E65", PlayerState.PlayerState2.e65);

@@ -16,16 +16,16 @@ public class CookSugarChicken : MonoBehaviour
             PlayerPrefs.SetInt("E82", PlayerState.PlayerState2.e82);
             PlayerState.PlayerState2.e81 -= 2;
             PlayerPrefs.SetInt("E81", PlayerState.PlayerState2.e81);
-            PlayerState.PlayerState2.d1 += 4;
-            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.d1);
+            PlayerState.PlayerState2.ChefExperience += 4;
+            PlayerPrefs.SetInt("D1", PlayerState.PlayerState2.ChefExperience);
             RollResult = Random.Range(1, 101);
-            if (RollResult <= 5 + PlayerState.PlayerState2.j1)
+            if (RollResult <= 5 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.e89++;
                 PlayerPrefs.SetInt("E89", PlayerState.PlayerState2.e89);
                 messageText.text = "制作了一份极品拔丝鸡,厨师经验加4";
             }
-            else if (RollResult <= 45 + PlayerState.PlayerState2.j1)
+            else if (RollResult <= 45 + PlayerState.PlayerState2.ChefLevel)
             {
                 PlayerState.PlayerState2.e69++;
                 PlayerPrefs.SetInt("E69", PlayerState.PlayerState2.e69);

@@ -33,11 +33,11 @@ public class ZombieFightButton : MonoBehaviour
             PlayerPrefs.SetInt("E47", PlayerState.PlayerState2.e47);
             PlayerState.PlayerState2.zhan1 -= 400;
             PlayerPrefs.SetInt("Zhan1",PlayerState.PlayerState2.zhan1);
-            if(40-PlayerState.PlayerState2.Charm>0)
+            if(40-PlayerState.PlayerState2.Defence>0)
             {
-                PlayerState.PlayerState2.Health -= 40 - PlayerState.PlayerState2.Charm;
+                PlayerState.PlayerState2.Health -= 40 - PlayerState.PlayerState2.Defence;
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-                ResultText.text += "\n \n僵尸向你发起攻击 \n你的血量-" + (40 - PlayerState.PlayerState2.Charm);
+                ResultText.text += "\n \n僵尸向你发起攻击 \n你的血量-" + (40 - PlayerState.PlayerState2.Defence);
             }
             else
             {

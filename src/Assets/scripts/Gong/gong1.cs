@@ -34,11 +34,11 @@ public class gong1 : MonoBehaviour
         PlayerState.PlayerState2.zhan1 -= (10 + PlayerState.PlayerState2.Attack);
         PlayerPrefs.SetInt("Zhan1", PlayerState.PlayerState2.zhan1);
 
-        if ((40 - PlayerState.PlayerState2.Charm) > 0)
+        if ((40 - PlayerState.PlayerState2.Defence) > 0)
         {
-            PlayerState.PlayerState2.Health -= (40 - PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health -= (40 - PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-            gong1Text.text += "\n \n僵尸向你发起攻击 \n你的血量-" + (40 - PlayerState.PlayerState2.Charm);
+            gong1Text.text += "\n \n僵尸向你发起攻击 \n你的血量-" + (40 - PlayerState.PlayerState2.Defence);
         }
         else
         {

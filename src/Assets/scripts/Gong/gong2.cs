@@ -34,11 +34,11 @@ public class gong2 : MonoBehaviour
         PlayerState.PlayerState2.zhan2 -= (10 + PlayerState.PlayerState2.Attack);
         PlayerPrefs.SetInt("Zhan2", PlayerState.PlayerState2.zhan2);
 
-        if ((15 - PlayerState.PlayerState2.Charm) > 0)
+        if ((15 - PlayerState.PlayerState2.Defence) > 0)
         {
-            PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-            gong1Text.text += "\n \n阴毒蝎向你发起攻击 \n你的血量-" + (15 - PlayerState.PlayerState2.Charm);
+            gong1Text.text += "\n \n阴毒蝎向你发起攻击 \n你的血量-" + (15 - PlayerState.PlayerState2.Defence);
         }
         else
         {

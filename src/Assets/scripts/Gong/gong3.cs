@@ -34,11 +34,11 @@ public class gong3 : MonoBehaviour
         PlayerState.PlayerState2.zhan3 -= (10 + PlayerState.PlayerState2.Attack);
         PlayerPrefs.SetInt("Zhan3", PlayerState.PlayerState2.zhan3);
 
-        if ((35 - PlayerState.PlayerState2.Charm) > 0)
+        if ((35 - PlayerState.PlayerState2.Defence) > 0)
         {
-            PlayerState.PlayerState2.Health -= (35 - PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health -= (35 - PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-            gong1Text.text += "\n \n古怪的阴影向你发起攻击 \n你的血量-" + (35 - PlayerState.PlayerState2.Charm);
+            gong1Text.text += "\n \n古怪的阴影向你发起攻击 \n你的血量-" + (35 - PlayerState.PlayerState2.Defence);
         }
         else
         {

@@ -38,11 +38,11 @@ public class gong4 : MonoBehaviour
         PlayerState.PlayerState2.zhan4 -= (10 + PlayerState.PlayerState2.Attack);
         PlayerPrefs.SetInt("Zhan4", PlayerState.PlayerState2.zhan4);
 
-        if ((25 - PlayerState.PlayerState2.Charm) > 0)
+        if ((25 - PlayerState.PlayerState2.Defence) > 0)
         {
-            PlayerState.PlayerState2.Health -= (25 - PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health -= (25 - PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-            gong1Text.text += "\n \n熊向你发起攻击 \n你的血量-" + (25 - PlayerState.PlayerState2.Charm);
+            gong1Text.text += "\n \n熊向你发起攻击 \n你的血量-" + (25 - PlayerState.PlayerState2.Defence);
         }
         else
         {

@@ -38,11 +38,11 @@ public class gong5 : MonoBehaviour
         PlayerState.PlayerState2.zhan5 -= (10 + PlayerState.PlayerState2.Attack);
         PlayerPrefs.SetInt("Zhan5", PlayerState.PlayerState2.zhan5);
 
-        if ((15 - PlayerState.PlayerState2.Charm) > 0)
+        if ((15 - PlayerState.PlayerState2.Defence) > 0)
         {
-            PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-            gong1Text.text += "\n \n狼向你发起攻击 \n你的血量-" + (15 - PlayerState.PlayerState2.Charm);
+            gong1Text.text += "\n \n狼向你发起攻击 \n你的血量-" + (15 - PlayerState.PlayerState2.Defence);
         }
         else
         {

@@ -38,11 +38,11 @@ public class gong6 : MonoBehaviour
         PlayerState.PlayerState2.zhan6 -= (10 + PlayerState.PlayerState2.Attack);
         PlayerPrefs.SetInt("Zhan6", PlayerState.PlayerState2.zhan6);
 
-        if ((20 - PlayerState.PlayerState2.Charm) > 0)
+        if ((20 - PlayerState.PlayerState2.Defence) > 0)
         {
-            PlayerState.PlayerState2.Health -= (20 - PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health -= (20 - PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-            gong1Text.text += "\n \n老虎向你发起攻击 \n你的血量-" + (20 - PlayerState.PlayerState2.Charm);
+            gong1Text.text += "\n \n老虎向你发起攻击 \n你的血量-" + (20 - PlayerState.PlayerState2.Defence);
         }
         else
         {

@@ -38,11 +38,11 @@ public class gong7 : MonoBehaviour
         PlayerState.PlayerState2.zhan7 -= (10 + PlayerState.PlayerState2.Attack);
         PlayerPrefs.SetInt("Zhan7", PlayerState.PlayerState2.zhan7);
 
-        if ((10 - PlayerState.PlayerState2.Charm) > 0)
+        if ((10 - PlayerState.PlayerState2.Defence) > 0)
         {
-            PlayerState.PlayerState2.Health -= (10 - PlayerState.PlayerState2.Charm);
+            PlayerState.PlayerState2.Health -= (10 - PlayerState.PlayerState2.Defence);
             PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
-            gong1Text.text += "\n \n蛇向你发起攻击 \n你的血量-" + (10 - PlayerState.PlayerState2.Charm);
+            gong1Text.text += "\n \n蛇向你发起攻击 \n你的血量-" + (10 - PlayerState.PlayerState2.Defence);
         }
         else
         {

@@ -26,19 +26,19 @@ public class ContinueGame : MonoBehaviour
             PlayerState.PlayerState2.Health = PlayerPrefs.GetInt("x");
             PlayerState.PlayerState2.Q = PlayerPrefs.GetInt("q");
             PlayerState.PlayerState2.Attack = PlayerPrefs.GetInt("g");
-            PlayerState.PlayerState2.Charm = PlayerPrefs.GetInt("f");
+            PlayerState.PlayerState2.Defence = PlayerPrefs.GetInt("f");
             PlayerState.PlayerState2.Lives = PlayerPrefs.GetInt("s");
             PlayerState.PlayerState2.Z = PlayerPrefs.GetInt("z");
             PlayerState.PlayerState2.D = PlayerPrefs.GetInt("d");
             PlayerState.PlayerState2.Appearance = PlayerPrefs.GetInt("w");
             PlayerState.PlayerState2.MaxStamina = PlayerPrefs.GetInt("a");
             PlayerState.PlayerState2.MaxHealth = PlayerPrefs.GetInt("b");
-            PlayerState.PlayerState2.r1 = PlayerPrefs.GetInt("R1");
-            PlayerState.PlayerState2.r3 = PlayerPrefs.GetInt("R3");
-            PlayerState.PlayerState2.d1 = PlayerPrefs.GetInt("D1");
+            PlayerState.PlayerState2.FatigueTier = PlayerPrefs.GetInt("R1");
+            PlayerState.PlayerState2.InjuryTier = PlayerPrefs.GetInt("R3");
+            PlayerState.PlayerState2.ChefExperience = PlayerPrefs.GetInt("D1");
             PlayerState.PlayerState2.d2 = PlayerPrefs.GetInt("D2");
             PlayerState.PlayerState2.d3 = PlayerPrefs.GetInt("D3");
-            PlayerState.PlayerState2.j1 = PlayerPrefs.GetInt("J1");
+            PlayerState.PlayerState2.ChefLevel = PlayerPrefs.GetInt("J1");
             PlayerState.PlayerState2.j2 = PlayerPrefs.GetInt("J2");
             PlayerState.PlayerState2.j3 = PlayerPrefs.GetInt("J3");
             //e

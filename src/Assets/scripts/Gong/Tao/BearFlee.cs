@@ -26,12 +26,12 @@ public class BearFlee : MonoBehaviour
 
         if (FleeRoll <= 30)
         {
-            if ((25 - PlayerState.PlayerState2.Charm) > 0)
+            if ((25 - PlayerState.PlayerState2.Defence) > 0)
             {
-                PlayerState.PlayerState2.Health -= (25 - PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Health -= (25 - PlayerState.PlayerState2.Defence);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
                 tao4text.text += "\n \n逃跑失败";
-                tao4text.text += "\n \n熊向你发起了攻击 血量-" + (25 - PlayerState.PlayerState2.Charm);
+                tao4text.text += "\n \n熊向你发起了攻击 血量-" + (25 - PlayerState.PlayerState2.Defence);
             }
             else
             {
@@ -49,12 +49,12 @@ public class BearFlee : MonoBehaviour
         }
         else if (100 >= FleeRoll && FleeRoll > 50)
         {
-            if ((25 - PlayerState.PlayerState2.Charm) > 0)
+            if ((25 - PlayerState.PlayerState2.Defence) > 0)
             {
-                PlayerState.PlayerState2.Health -= (25 - PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Health -= (25 - PlayerState.PlayerState2.Defence);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
                 tao4text.text += "\n \n逃跑失败";
-                tao4text.text += "\n \n熊向你发起了攻击 血量-" + (25 - PlayerState.PlayerState2.Charm);
+                tao4text.text += "\n \n熊向你发起了攻击 血量-" + (25 - PlayerState.PlayerState2.Defence);
             }
             else
             {

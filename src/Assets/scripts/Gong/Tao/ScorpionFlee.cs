@@ -26,12 +26,12 @@ public class ScorpionFlee : MonoBehaviour
 
         if (FleeRoll <= 30)
         {
-            if ((15 - PlayerState.PlayerState2.Charm) > 0)
+            if ((15 - PlayerState.PlayerState2.Defence) > 0)
             {
-                PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Defence);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
                 tao2text.text += "\n \n逃跑失败";
-                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-" + (15 - PlayerState.PlayerState2.Charm);
+                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-" + (15 - PlayerState.PlayerState2.Defence);
             }
             else
             {
@@ -49,12 +49,12 @@ public class ScorpionFlee : MonoBehaviour
         }
         else if (100 >= FleeRoll && FleeRoll > 50)
         {
-            if ((15 - PlayerState.PlayerState2.Charm) > 0)
+            if ((15 - PlayerState.PlayerState2.Defence) > 0)
             {
-                PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Health -= (15 - PlayerState.PlayerState2.Defence);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
                 tao2text.text += "\n \n逃跑失败";
-                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-" + (15 - PlayerState.PlayerState2.Charm);
+                tao2text.text += "\n \n阴毒蝎向你发起了攻击 血量-" + (15 - PlayerState.PlayerState2.Defence);
             }
             else
             {

@@ -26,12 +26,12 @@ public class ShadowFlee : MonoBehaviour
 
         if (FleeRoll <= 30)
         {
-            if ((35 - PlayerState.PlayerState2.Charm) > 0)
+            if ((35 - PlayerState.PlayerState2.Defence) > 0)
             {
-                PlayerState.PlayerState2.Health -= (35 - PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Health -= (35 - PlayerState.PlayerState2.Defence);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
                 tao3text.text += "\n \n逃跑失败";
-                tao3text.text += "\n \n古怪的阴影向你发起了攻击 血量-" + (35 - PlayerState.PlayerState2.Charm);
+                tao3text.text += "\n \n古怪的阴影向你发起了攻击 血量-" + (35 - PlayerState.PlayerState2.Defence);
             }
             else
             {
@@ -49,12 +49,12 @@ public class ShadowFlee : MonoBehaviour
         }
         else if (100 >= FleeRoll && FleeRoll > 50)
         {
-            if ((35 - PlayerState.PlayerState2.Charm) > 0)
+            if ((35 - PlayerState.PlayerState2.Defence) > 0)
             {
-                PlayerState.PlayerState2.Health -= (35 - PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Health -= (35 - PlayerState.PlayerState2.Defence);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
                 tao3text.text += "\n \n逃跑失败";
-                tao3text.text += "\n \n古怪的阴影向你发起了攻击 血量-" + (35 - PlayerState.PlayerState2.Charm);
+                tao3text.text += "\n \n古怪的阴影向你发起了攻击 血量-" + (35 - PlayerState.PlayerState2.Defence);
             }
             else
             {

@@ -26,12 +26,12 @@ public class ZombieFlee : MonoBehaviour
 
         if (FleeRoll <= 30)
         {
-            if ((40 - PlayerState.PlayerState2.Charm) > 0)
+            if ((40 - PlayerState.PlayerState2.Defence) > 0)
             {
-                PlayerState.PlayerState2.Health -= (40 - PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Health -= (40 - PlayerState.PlayerState2.Defence);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
                 tao1text.text += "\n \n逃跑失败";
-                tao1text.text += "\n \n僵尸向你发起了攻击 血量-" + (40 - PlayerState.PlayerState2.Charm);
+                tao1text.text += "\n \n僵尸向你发起了攻击 血量-" + (40 - PlayerState.PlayerState2.Defence);
             }
             else
             {
@@ -49,12 +49,12 @@ public class ZombieFlee : MonoBehaviour
         }
         else if (100 >= FleeRoll && FleeRoll > 50)
         {
-            if ((40 - PlayerState.PlayerState2.Charm) > 0)
+            if ((40 - PlayerState.PlayerState2.Defence) > 0)
             {
-                PlayerState.PlayerState2.Health -= (40 - PlayerState.PlayerState2.Charm);
+                PlayerState.PlayerState2.Health -= (40 - PlayerState.PlayerState2.Defence);
                 PlayerPrefs.SetInt("x", PlayerState.PlayerState2.Health);
                 tao1text.text += "\n \n逃跑失败";
-                tao1text.text += "\n \n僵尸向你发起了攻击 血量-" + (40 - PlayerState.PlayerState2.Charm);
+                tao1text.text += "\n \n僵尸向你发起了攻击 血量-" + (40 - PlayerState.PlayerState2.Defence);
             }
             else
             {

@@ -3,18 +3,18 @@ public class PlayerState : MonoBehaviour
 {
     public int Q; //钱
     public int Attack;
-    public int Charm;
+    public int Defence;
     public int Z; //学识
-    public int D; //道德点
+    public int D; //知名度
     public int Appearance;
-    public int r1; 
-    public int r3; //衣服识别符
+    public int FatigueTier; 
+    public int InjuryTier;
 
-    public int  d1; //道德点1
+    public int  ChefExperience;
     public int d2; //道德点2
     public int d3; //道德点3
 
-    public int  j1; //金魔杖的数量
+    public int  ChefLevel;
     public int  j2;
     public int  j3;
 
@@ -140,7 +140,7 @@ public class PlayerState : MonoBehaviour
     public int BloodQiPills;
     public int QiTonicPills;
 
-    public int zhan1 = 800; //衣服的价格
+    public int zhan1 = 800; //敌人的血量
     public int zhan2 = 100;
     public int zhan3 = 1000;
     public int zhan4 = 600;
@@ -154,7 +154,7 @@ public class PlayerState : MonoBehaviour
     public int MaxStamina = 100;
     public int MaxHealth = 100;
     public int K = 100; //耐力
-    public int T = 100; //体质
+    public int T = 100; //体力
     public int Hunger = 100;
     public int Health = 100; //血量
     public int Lives = 20;
