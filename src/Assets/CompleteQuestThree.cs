@@ -1,4 +1,3 @@
-using static QuestHolder;
 using static PlayerState;
 using UnityEngine;
 using UnityEngine.UI;

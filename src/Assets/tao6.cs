@@ -5,7 +5,7 @@ using UnityEngine.UI;
 public class tao6 : MonoBehaviour
 {
     public Text tao6text;
-    public int tao06;
+    public int FleeRoll;
 
     public void Update()
     {
@@ -22,8 +22,8 @@ public class tao6 : MonoBehaviour
 
     public void OnClock()
     {
-        tao06 = UnityEngine.Random.Range(1, 101);
-        if (tao06 <= 30)
+        FleeRoll = Random.Range(1, 101);
+        if (FleeRoll <= 30)
         { if(20-PlayerState.PlayerState2.Defence >0)
             {
             PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Defence);
@@ -39,12 +39,12 @@ public class tao6 : MonoBehaviour
             }
 
         }
-        else if (tao06 <= 50)
+        else if (FleeRoll <= 50)
         {
             tao6text.text +="\n逃跑成功";
             SceneManager.LoadScene("古灵山");
         }
-        else if (tao06 <= 100)
+        else if (FleeRoll <= 100)
         {
             if(20-PlayerState.PlayerState2.Defence >0)
             {

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 public class tao7 : MonoBehaviour
 {
     public Text tao7text;
-    public int tao07;
+    public int FleeRoll;
 
     public void Update()
     {
@@ -22,8 +22,8 @@ public class tao7 : MonoBehaviour
 
     public void OnClock()
     {
-        tao07 = UnityEngine.Random.Range(1, 101);
-        if (tao07 <= 30)
+        FleeRoll = Random.Range(1, 101);
+        if (FleeRoll <= 30)
         {if(10-PlayerState.PlayerState2.Defence >0)
             {
             PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (10-PlayerState.PlayerState2.Defence);
@@ -37,12 +37,12 @@ public class tao7 : MonoBehaviour
                  tao7text.text +="\n \n蛇向你发起了攻击 血量-0";
                 }
         }
-        else if (tao07 <= 50)
+        else if (FleeRoll <= 50)
         {
             tao7text.text +="\n逃跑成功";
             SceneManager.LoadScene("古龙洞");
         }
-        else if (tao07 <= 100)
+        else if (FleeRoll <= 100)
         {
             if(10-PlayerState.PlayerState2.Defence >0)
             {

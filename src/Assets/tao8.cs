@@ -5,7 +5,7 @@ using UnityEngine.UI;
 public class tao8 : MonoBehaviour
 {
     public Text tao8text;
-    public int tao08;
+    public int FleeRoll;
 
     public void Update()
     {
@@ -22,8 +22,8 @@ public class tao8 : MonoBehaviour
 
     public void OnClock()
     {
-        tao08 = UnityEngine.Random.Range(1, 101);
-        if (tao08 <= 30)
+        FleeRoll = Random.Range(1, 101);
+        if (FleeRoll <= 30)
         {if(20-PlayerState.PlayerState2.Defence >0)
             {
             PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Defence);
@@ -37,12 +37,12 @@ public class tao8 : MonoBehaviour
                  tao8text.text +="\n \n警察向你发起了攻击 血量-"+0;
                 }
         }
-        else if (tao08 <= 50)
+        else if (FleeRoll <= 50)
         {
             tao8text.text +="\n逃跑成功";
             SceneManager.LoadScene("牧华路");
         }
-        else if (tao08 <= 100)
+        else if (FleeRoll <= 100)
         {if(20-PlayerState.PlayerState2.Defence >0)
             {
             PlayerState.PlayerState2.Health = PlayerState.PlayerState2.Health - (20-PlayerState.PlayerState2.Defence);
